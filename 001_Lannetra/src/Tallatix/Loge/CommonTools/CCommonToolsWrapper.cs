@@ -1,0 +1,46 @@
+namespace Tallatix.Loge.CommonTools;
+
+/// <summary>
+/// Instance methods with no state; any instance gives the same answers.
+/// </summary>
+public unsafe class CCommonToolsWrapper
+{
+    /// <summary>
+    /// Both arguments go to native code unchecked; their valid ranges are set there.
+    /// </summary>
+    [return: System.Runtime.InteropServices.MarshalAs(
+        System.Runtime.InteropServices.UnmanagedType.U1
+    )]
+    public bool IsKVKasseNeeded(int lPGS, int lBeitrGrp)
+    {
+        var result = Module1.dyo(lPGS, lBeitrGrp);
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(
+        System.Runtime.InteropServices.UnmanagedType.U1
+    )]
+    public bool IsRVKasseNeeded(int lPGS, int lBeitrGrp)
+    {
+        var result = Module1.dyn(lPGS, lBeitrGrp);
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(
+        System.Runtime.InteropServices.UnmanagedType.U1
+    )]
+    public bool IsAVKasseNeeded(int lPGS, int lBeitrGrp)
+    {
+        var result = Module1.dym(lPGS, lBeitrGrp);
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(
+        System.Runtime.InteropServices.UnmanagedType.U1
+    )]
+    public bool IsPVKasseNeeded(int lPGS, int lBeitrGrp)
+    {
+        var result = Module1.dyl(lPGS, lBeitrGrp);
+        return result;
+    }
+}
