@@ -254,25 +254,45 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern CSVkey* dyk(CSVkey* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
+	/// <summary>
+	/// The PV fund is needed when the contribution group is not 0, except for person groups 109
+	/// and 110 (marginal employment), whose contributions go to the central minijob office.
+	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal extern static bool dyl(int p0, int p1);
+	internal static bool dyl(int lPGS, int lBeitrGrp)
+	{
+		return lBeitrGrp != 0 && lPGS != 109 && lPGS != 110;
+	}
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
+	/// <summary>
+	/// The AV fund is needed when the contribution group is not 0, except for person groups 109
+	/// and 110 (marginal employment), whose contributions go to the central minijob office.
+	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal extern static bool dym(int p0, int p1);
+	internal static bool dym(int lPGS, int lBeitrGrp)
+	{
+		return lBeitrGrp != 0 && lPGS != 109 && lPGS != 110;
+	}
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
+	/// <summary>
+	/// The RV fund is needed when the contribution group is not 0, except for person groups 109
+	/// and 110 (marginal employment), whose contributions go to the central minijob office.
+	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal extern static bool dyn(int p0, int p1);
+	internal static bool dyn(int lPGS, int lBeitrGrp)
+	{
+		return lBeitrGrp != 0 && lPGS != 109 && lPGS != 110;
+	}
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
+	/// <summary>
+	/// The KV fund is needed when the contribution group is not 0, except for person groups 109
+	/// and 110 (marginal employment), whose contributions go to the central minijob office.
+	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal extern static bool dyo(int p0, int p1);
+	internal static bool dyo(int lPGS, int lBeitrGrp)
+	{
+		return lBeitrGrp != 0 && lPGS != 109 && lPGS != 110;
+	}
 
 	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]

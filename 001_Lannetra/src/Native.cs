@@ -39,11 +39,11 @@ internal struct en { }
 [NativeCppClass]
 internal struct eo { }
 
-[StructLayout(LayoutKind.Sequential, Size = 12)]
+[StructLayout(LayoutKind.Sequential, Size = 28)]
 [NativeCppClass]
 internal struct ep
 {
-    [StructLayout(LayoutKind.Sequential, Size = 4)]
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
     [NativeCppClass]
     internal struct CAssoc { }
 
@@ -52,11 +52,11 @@ internal struct ep
     internal struct CPair { }
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 12)]
+[StructLayout(LayoutKind.Sequential, Size = 28)]
 [NativeCppClass]
 internal struct eq
 {
-    [StructLayout(LayoutKind.Sequential, Size = 4)]
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
     [NativeCppClass]
     internal struct CAssoc { }
 

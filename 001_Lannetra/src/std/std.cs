@@ -85,7 +85,7 @@ internal struct de { }
 [NativeCppClass]
 internal struct dg { }
 
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 internal struct di { }
 
