@@ -227,7 +227,7 @@ namespace Tallatix.Loge.DakotaWrapper
             }
             string html = "<html><body><p>Das Dakota-Standardzertifikat " + (tage > 0 ? "läuft am " : "ist am ")
                 + ablaufdatum.ToString("dd.MM.yyyy") + (tage > 0 ? " ab, noch " + tage + " Tage." : " abgelaufen.") + "</p>";
-            if (text != "")
+            if (!string.IsNullOrEmpty(text))
             {
                 html += "<p>" + text + "</p>";
             }
