@@ -14,9 +14,14 @@ public class LXContextHelpManager
     {
         using (RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\Tallatix\\Loge\\ContextHelp"))
         {
-            bool isKnown = key?.GetValue(featureName) is int value;
-            isEnabled = isKnown && (int)key.GetValue(featureName) != 0;
-            return isKnown;
+            if (key?.GetValue(featureName) is int value)
+            {
+                isEnabled = value != 0;
+                return true;
+            }
+
+            isEnabled = false;
+            return false;
         }
     }
 }
