@@ -130,5 +130,7 @@ public class CheckFeatureEnabledTests
         Assert.True(CheckFeatureEnabled.ByContextHelpScaled("TestFeatureUnknown", true));
         CheckFeatureEnabled.ClearCachedValues();
         Assert.False(CheckFeatureEnabled.ByContextHelpScaled("TestFeatureUnknown"));
+        CheckFeatureEnabled.ClearCachedValues();
+        Assert.True(CheckFeatureEnabled.ByContextHelpTrigger("TestFeatureUnknown"));
     }
 }

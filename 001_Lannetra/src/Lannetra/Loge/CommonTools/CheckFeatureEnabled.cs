@@ -38,7 +38,7 @@ public partial class CheckFeatureEnabled
     )]
     public static unsafe bool ByContextHelpTrigger(string name)
     {
-        var result = ByContextHelpScaled(name, false);
+        var result = ByContextHelpScaled(name, true);
         return result;
     }
 }
