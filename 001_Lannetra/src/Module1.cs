@@ -4656,7 +4656,7 @@ internal partial class Module1
 						}
 						catch (OutOfMemoryException)
 						{
-							IntPtr pNew = Marshal.ReAllocHGlobal(new IntPtr((void*)pBegin), new IntPtr(*(int*)__pexit_list_size * 4 + 8));
+							IntPtr pNew = Marshal.ReAllocHGlobal(new IntPtr((void*)pBegin), new IntPtr(*(int*)__pexit_list_size * 4 + 16));
 							pEnd = (delegate*<void>*)((nint)pNew.ToPointer() - (nint)pBegin + (nint)pEnd);
 							pBegin = (delegate*<void>*)pNew.ToPointer();
 							*(int*)__pexit_list_size = *(int*)__pexit_list_size + 4;
