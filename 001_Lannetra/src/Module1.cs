@@ -2902,11 +2902,15 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The current time is stored as raw seconds from _time64, not converted to an OLE day count.
+	/// The current local time: the seconds from _time64 go through _localtime64_s to the date's
+	/// parts. A time that does not convert leaves the date invalid.
 	/// </summary>
 	internal unsafe static ATL.COleDateTime* dgz(ATL.COleDateTime* _This)
 	{
-		daf(_This, _time64(null));
+		long time = _time64(null);
+		tm tmLocal = default(tm);
+		_localtime64_s(&tmLocal, &time);
+		dao(_This, *(int*)((nint)(&tmLocal) + 20) + 1900, *(int*)((nint)(&tmLocal) + 16) + 1, *(int*)((nint)(&tmLocal) + 12), *(int*)((nint)(&tmLocal) + 8), *(int*)((nint)(&tmLocal) + 4), *(int*)(&tmLocal));
 		return _This;
 	}
 

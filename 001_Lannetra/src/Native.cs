@@ -169,7 +169,7 @@ internal struct HINSTANCE__ { }
 [NativeCppClass]
 internal struct _EXCEPTION_POINTERS { }
 
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 36)]
 [NativeCppClass]
 internal struct tm { }
 
