@@ -1,4 +1,4 @@
-using b;
+using CrtImplementationDetails;
 using Microsoft.Win32;
 using MSXML2;
 using System;

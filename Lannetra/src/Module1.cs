@@ -1,4 +1,4 @@
-using b;
+using CrtImplementationDetails;
 using LxContextHelpManagerLib;
 using MSXML2;
 using System;

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace b;
+namespace CrtImplementationDetails;
 
 // The C++ run-time's module load and unload support, as far as Module1 uses it.
 
