@@ -101,704 +101,704 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dcb()
+	internal static bool IsElenaVersandPerHttpAktiv()
 	{
 		return ReadFlag("IsElenaVersandPerHttpAktiv", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dcc()
+	internal static bool IsGKVVersandPerHttpAktiv()
 	{
 		return ReadFlag("IsGKVVersandPerHttpAktiv", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dco()
+	internal static bool IsBNAVersandPerHttpAktiv()
 	{
 		return ReadFlag("IsBNAVersandPerHttpAktiv", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dbr()
+	internal static bool IsRegKeyDakotaTestSet()
 	{
 		return ReadFlag("IsRegKeyDakotaTestSet", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dbt()
+	internal static bool IsRegKeyKommServerTestSet()
 	{
 		return ReadFlag("IsRegKeyKommServerTestSet", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dbs()
+	internal static bool IsEvptMode()
 	{
 		return ReadFlag("IsEvptMode", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dbu()
+	internal static bool IsRegKeyKommServerOhneAbholenSet()
 	{
 		return ReadFlag("IsRegKeyKommServerOhneAbholenSet", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dbv()
+	internal static bool IsRegKeyKommServerOhneEntschluesselungSet()
 	{
 		return ReadFlag("IsRegKeyKommServerOhneEntschluesselungSet", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dbw()
+	internal static bool KommServerTest_412N()
 	{
 		return ReadFlag("KommServerTest_412N", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dbx()
+	internal static bool IsKommServerPseudoAus()
 	{
 		return ReadFlag("IsKommServerPseudoAus", 0) != 0;
 	}
 
-	internal static int dby()
+	internal static int GetRegKeyKommServerQuittierungsMode()
 	{
 		return ReadFlag("GetRegKeyKommServerQuittierungsMode", 0);
 	}
 
-	internal static int dca()
+	internal static int GetRegKeyDUEMaxJahr()
 	{
 		return ReadFlag("GetRegKeyDUEMaxJahr", 0);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dcd()
+	internal static bool IsErfolgreicherVersandOhneDakotaAktiv()
 	{
 		return ReadFlag("IsErfolgreicherVersandOhneDakotaAktiv", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dce()
+	internal static bool IsKomServerHttpVersandOhneAnnahmebestaetigungLoeschenAktiv()
 	{
 		return ReadFlag("IsKomServerHttpVersandOhneAnnahmebestaetigungLoeschenAktiv", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dcf()
+	internal static bool IsKommServerOhneAutoVerschiebenAktiv()
 	{
 		return ReadFlag("IsKommServerOhneAutoVerschiebenAktiv", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dcg()
+	internal static bool IsOhneKernpruefungAktiv()
 	{
 		return ReadFlag("IsOhneKernpruefungAktiv", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dch()
+	internal static bool IsOhneCheckForTooOldSendingAktiv()
 	{
 		return ReadFlag("IsOhneCheckForTooOldSendingAktiv", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dci()
+	internal static bool IsSepaAktiv()
 	{
 		return ReadFlag("IsSepaAktiv", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dcj()
+	internal static bool IsSozialausgleichDisabled()
 	{
 		return ReadFlag("IsSozialausgleichDisabled", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dck()
+	internal static bool GetResetKKMeldungenFlag()
 	{
 		return ReadFlag("GetResetKKMeldungenFlag", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dcl()
+	internal static bool ParkKKMeldungenInRT()
 	{
 		return ReadFlag("ParkKKMeldungenInRT", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dcm()
+	internal static bool IsSozialAusgleichPluginActive()
 	{
 		return ReadFlag("IsSozialAusgleichPluginActive", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dcn()
+	internal static bool IsEnablePersQuickEdit()
 	{
 		return ReadFlag("IsEnablePersQuickEdit", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dcp()
+	internal static bool IsRegOldSendingAssistantsSet()
 	{
 		return ReadFlag("IsRegOldSendingAssistantsSet", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dcq()
+	internal static bool IsRegNewSendingAssistantSet()
 	{
 		return ReadFlag("IsRegNewSendingAssistantSet", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dcr()
+	internal static bool IsBGEigenerBetriebAcceptable()
 	{
 		return ReadFlag("IsBGEigenerBetriebAcceptable", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dcs()
+	internal static bool IsEelAktiv()
 	{
 		return ReadFlag("IsEelAktiv", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dct()
+	internal static bool IsDontSendKindKrankAktiv()
 	{
 		return ReadFlag("IsDontSendKindKrankAktiv", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dcu()
+	internal static bool IsUmlautConversionEnabled()
 	{
 		return ReadFlag("IsUmlautConversionEnabled", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dcv()
+	internal static bool IsCheckBNFlagSet()
 	{
 		return ReadFlag("IsCheckBNFlagSet", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dcw()
+	internal static bool IsIgnoreSystemDateErrorsSet()
 	{
 		return ReadFlag("IsIgnoreSystemDateErrorsSet", 0) != 0;
 	}
 
-	internal static int dcx()
+	internal static int GetVorerkrankungRepeatTimeInDays()
 	{
 		return ReadFlag("GetVorerkrankungRepeatTimeInDays", 0);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dcy()
+	internal static bool IsManualTakeOverActive()
 	{
 		return ReadFlag("IsManualTakeOverActive", 0) != 0;
 	}
 
-	internal static int dcz()
+	internal static int GetEmployeeCountForSplit()
 	{
 		return ReadFlag("GetEmployeeCountForSplit", 0);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool ddb()
+	internal static bool IsEuBPDetailReportEnabled()
 	{
 		return ReadFlag("IsEuBPDetailReportEnabled", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool ddc()
+	internal static bool IsEuBPOhneKernpruefungActive()
 	{
 		return ReadFlag("IsEuBPOhneKernpruefungActive", 0) != 0;
 	}
 
-	internal static int ddd()
+	internal static int GetEelVersion()
 	{
 		return ReadFlag("GetEelVersion", 0);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dde()
+	internal static bool IsEelUebergangsgeldActive()
 	{
 		return ReadFlag("IsEelUebergangsgeldActive", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool ddf()
+	internal static bool IsEelAusgefallenesBruttoActive()
 	{
 		return ReadFlag("IsEelAusgefallenesBruttoActive", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool ddg()
+	internal static bool IsDlsActive()
 	{
 		return ReadFlag("IsDlsActive", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool ddh()
+	internal static bool UseDlsBatchLoad()
 	{
 		return ReadFlag("UseDlsBatchLoad", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool ddj()
+	internal static bool IsEuBpDssmProcessingActive()
 	{
 		return ReadFlag("IsEuBpDssmProcessingActive", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool ddk()
+	internal static bool DontInsertZusatzbeitragPlausi()
 	{
 		return ReadFlag("DontInsertZusatzbeitragPlausi", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool ddl()
+	internal static bool IsSilentPickupDisabled()
 	{
 		return ReadFlag("IsSilentPickupDisabled", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool ddm()
+	internal static bool IsLstbManualSelectionActive()
 	{
 		return ReadFlag("IsLstbManualSelectionActive", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool ddn()
+	internal static bool IsEuBpVersion320Active()
 	{
 		return ReadFlag("IsEuBpVersion320Active", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool ddp()
+	internal static bool IsEelGrundlagenSonderfall()
 	{
 		return ReadFlag("IsEelGrundlagenSonderfall", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool ddq()
+	internal static bool SuppressOldSVDeclarationError()
 	{
 		return ReadFlag("SuppressOldSVDeclarationError", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool ddr()
+	internal static bool IsControlPropertiesStorageEnabled()
 	{
 		return ReadFlag("IsControlPropertiesStorageEnabled", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dds()
+	internal static bool IsLstbVersion201601Active()
 	{
 		return ReadFlag("IsLstbVersion201601Active", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool ddt([MarshalAs(UnmanagedType.U1)] bool defaultValue)
+	internal static bool AskForSkipMaPlausiCheck([MarshalAs(UnmanagedType.U1)] bool defaultValue)
 	{
 		return ReadFlag("AskForSkipMaPlausiCheck", defaultValue ? 1 : 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool ddx()
+	internal static bool IsAagInboxAktiv()
 	{
 		return ReadFlag("IsAagInboxAktiv", 0) != 0;
 	}
 
-	internal static int ddu()
+	internal static int LstaValidierungsModus()
 	{
 		return ReadFlag("LstaValidierungsModus", 0);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool ddy()
+	internal static bool DevOnlyIsDakotaActiveInNewComServer()
 	{
 		return ReadFlag("DevOnlyIsDakotaActiveInNewComServer", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool ddz()
+	internal static bool IsSv23cCollectionInactiveStd()
 	{
 		return ReadFlag("IsSv23cCollectionInactiveStd", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dea()
+	internal static bool IsUvAktiv()
 	{
 		return ReadFlag("IsUvAktiv", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool deb()
+	internal static bool IsAnforderungGesonderteMeldung57Active()
 	{
 		return ReadFlag("IsAnforderungGesonderteMeldung57Active", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dec()
+	internal static bool IsSvNrAbfrageActive()
 	{
 		return ReadFlag("IsSvNrAbfrageActive", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool ded()
+	internal static bool IsDisableSvNrAbfrageKernpruefung()
 	{
 		return ReadFlag("IsDisableSvNrAbfrageKernpruefung", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool def()
+	internal static bool IsOutValuesOptimizationEnabled()
 	{
 		return ReadFlag("IsOutValuesOptimizationEnabled", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool deg()
+	internal static bool IsDisableAagKernpruefung()
 	{
 		return ReadFlag("IsDisableAagKernpruefung", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool deh()
+	internal static bool IsUv2017Active()
 	{
 		return ReadFlag("IsUv2017Active", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dei()
+	internal static bool IsUvMembershipEndingEnabled()
 	{
 		return ReadFlag("IsUvMembershipEndingEnabled", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dej()
+	internal static bool IsBgVerwaltungVorvorjahrEditierenActive()
 	{
 		return ReadFlag("IsBgVerwaltungVorvorjahrEditierenActive", 0) != 0;
 	}
 
-	internal static int dek()
+	internal static int LohnnachweisCalculationMode()
 	{
 		return ReadFlag("LohnnachweisCalculationMode", 0);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dee()
+	internal static bool IsLstaRecorderActive()
 	{
 		return ReadFlag("IsLstaRecorderActive", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool del()
+	internal static bool IsDBBMActive()
 	{
 		return ReadFlag("IsDBBMActive", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dem()
+	internal static bool IsDBBMKernpruefungActive()
 	{
 		return ReadFlag("IsDBBMKernpruefungActive", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool den()
+	internal static bool IsDisableSvKernpruefung()
 	{
 		return ReadFlag("IsDisableSvKernpruefung", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool deo()
+	internal static bool IsRetransmitSvActive()
 	{
 		return ReadFlag("IsRetransmitSvActive", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dep()
+	internal static bool IsDateifolgenummerRefactoringActive()
 	{
 		return ReadFlag("IsDateifolgenummerRefactoringActive", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool deq()
+	internal static bool DisableRtdbMerge()
 	{
 		return ReadFlag("DisableRtdbMerge", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool der()
+	internal static bool MergeRtdb()
 	{
 		return ReadFlag("MergeRtdb", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool des()
+	internal static bool IsBavTelemetry2018Active()
 	{
 		return ReadFlag("IsBavTelemetry2018Active", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool det()
+	internal static bool IsFeatureGenerationOfNewSending92Active()
 	{
 		return ReadFlag("IsFeatureGenerationOfNewSending92Active", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dev()
+	internal static bool IsRvbeaActive()
 	{
 		return ReadFlag("IsRvbeaActive", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dew()
+	internal static bool DisableRvbeaKernpruefung()
 	{
 		return ReadFlag("DisableRvbeaKernpruefung", 0) != 0;
 	}
 
-	internal static int dbo()
+	internal static int GetRvbeaGml57ActivationYear()
 	{
 		return ReadFlag("GetRvbeaGml57ActivationYear", 0);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dex()
+	internal static bool IsMeldecenterDisabled()
 	{
 		return ReadFlag("IsMeldecenterDisabled", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dey()
+	internal static bool IsMeldecenterWerbungDisabled()
 	{
 		return ReadFlag("IsMeldecenterWerbungDisabled", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dez()
+	internal static bool IsMeldecenterActivationCheckDisabled()
 	{
 		return ReadFlag("IsMeldecenterActivationCheckDisabled", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dfa()
+	internal static bool IsMeldecenterEarlyBird()
 	{
 		return ReadFlag("IsMeldecenterEarlyBird", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dfb()
+	internal static bool IsMeldecenterLocalKernpruefungActive()
 	{
 		return ReadFlag("IsMeldecenterLocalKernpruefungActive", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dfc()
+	internal static bool IsMeldecenterDebugOutputEnabled()
 	{
 		return ReadFlag("IsMeldecenterDebugOutputEnabled", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dfd()
+	internal static bool IsMeldecenterErrorEnabled()
 	{
 		return ReadFlag("IsMeldecenterErrorEnabled", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dgm()
+	internal static bool IsMeldecenterStatusCheckEnabled()
 	{
 		return ReadFlag("IsMeldecenterStatusCheckEnabled", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dff()
+	internal static bool IsA1BescheinigungActive()
 	{
 		return ReadFlag("IsA1BescheinigungActive", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dfg()
+	internal static bool DisableA1Kernpruefung()
 	{
 		return ReadFlag("DisableA1Kernpruefung", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dfh()
+	internal static bool IsA1FormatJanuary2021Active()
 	{
 		return ReadFlag("IsA1FormatJanuary2021Active", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dfe()
+	internal static bool IsEelManualCalculationHidden()
 	{
 		return ReadFlag("IsEelManualCalculationHidden", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dfi()
+	internal static bool IsSVDeclarationVersioningActive()
 	{
 		return ReadFlag("IsSVDeclarationVersioningActive", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dfj()
+	internal static bool DisableBeitragserhebungKernpruefung()
 	{
 		return ReadFlag("DisableBeitragserhebungKernpruefung", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dfk()
+	internal static bool DisablePlausi409()
 	{
 		return ReadFlag("DisablePlausi409", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dfm()
+	internal static bool IsKugLohnartenTelemetryActive()
 	{
 		return ReadFlag("IsKugLohnartenTelemetryActive", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dfn()
+	internal static bool IsIfsgLohnartenTelemetryActive()
 	{
 		return ReadFlag("IsIfsgLohnartenTelemetryActive", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dfo()
+	internal static bool IsDienstfahrzeugLohnartenTelemetryActive()
 	{
 		return ReadFlag("IsDienstfahrzeugLohnartenTelemetryActive", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dfp()
+	internal static bool IsIfsgActive()
 	{
 		return ReadFlag("IsIfsgActive", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dfq()
+	internal static bool IsIfsgVersion2Active()
 	{
 		return ReadFlag("IsIfsgVersion2Active", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dfr()
+	internal static bool AdditionalIfsgAbsentTimesEnabled()
 	{
 		return ReadFlag("AdditionalIfsgAbsentTimesEnabled", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dfs()
+	internal static bool DisableIfsgAbsentTimes()
 	{
 		return ReadFlag("DisableIfsgAbsentTimes", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dft()
+	internal static bool IsPendlerpauschale2021Active()
 	{
 		return ReadFlag("IsPendlerpauschale2021Active", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dfu()
+	internal static bool IsObligatorischeVersicherungsnummernUebernahmeAktiv()
 	{
 		return ReadFlag("IsObligatorischeVersicherungsnummernUebernahmeAktiv", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dfv()
+	internal static bool IsBnComparisonActive()
 	{
 		return ReadFlag("IsBnComparisonActive", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dfw()
+	internal static bool IsBnComparisonTelemetryActive()
 	{
 		return ReadFlag("IsBnComparisonTelemetryActive", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dfx()
+	internal static bool IsDsmeVersion6Aktiv()
 	{
 		return ReadFlag("IsDsmeVersion6Aktiv", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dfy()
+	internal static bool IsDakotaAllowed()
 	{
 		return ReadFlag("IsDakotaAllowed", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dfz()
+	internal static bool IsTls12Aktiv()
 	{
 		return ReadFlag("IsTls12Aktiv", 0) != 0;
 	}
 
-	internal static int dga()
+	internal static int DaysToConsiderSendingsWithoutProtocol()
 	{
 		return ReadFlag("DaysToConsiderSendingsWithoutProtocol", 0);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dgb()
+	internal static bool IsBnUserNotificationActive()
 	{
 		return ReadFlag("IsBnUserNotificationActive", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dgc()
+	internal static bool IsTaxIdNumberCheckForced()
 	{
 		return ReadFlag("IsTaxIdNumberCheckForced", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dgd()
+	internal static bool IsEelNachAustrittActive()
 	{
 		return ReadFlag("IsEelNachAustrittActive", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dge()
+	internal static bool IsEelKindKrankAusgefallenesBruttoAutomaticCalculationEnabled()
 	{
 		return ReadFlag("IsEelKindKrankAusgefallenesBruttoAutomaticCalculationEnabled", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dgf()
+	internal static bool AllowGleicheBetriebsnummerOstWest()
 	{
 		return ReadFlag("AllowGleicheBetriebsnummerOstWest", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dgg()
+	internal static bool AllowGleicheBetriebsnummerAll()
 	{
 		return ReadFlag("AllowGleicheBetriebsnummerAll", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dgh()
+	internal static bool IsRvbeaRegistrierungAktiv()
 	{
 		return ReadFlag("IsRvbeaRegistrierungAktiv", 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dgi()
+	internal static bool IsRvbeaRegistrierungV200Aktiv()
 	{
 		return ReadFlag("IsRvbeaRegistrierungV200Aktiv", 0) != 0;
 	}
 
-	internal static int dgl()
+	internal static int UvBaKorrekturAktivJahr()
 	{
 		return ReadFlag("UvBaKorrekturAktivJahr", 0);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dll()
+	internal static bool GetThreadedPlausiInaktiv()
 	{
 		return ReadFlag("GetThreadedPlausiInaktiv", 0) != 0;
 	}
 
-	internal static int dne()
+	internal static int GetVortraegeSVDeclarationFixYear()
 	{
 		return ReadFlag("GetVortraegeSVDeclarationFixYear", 0);
 	}

@@ -259,7 +259,7 @@ internal partial class Module1
 	/// and 110 (marginal employment), whose contributions go to the central minijob office.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dyl(int lPGS, int lBeitrGrp)
+	internal static bool IsPVKasseNeeded(int lPGS, int lBeitrGrp)
 	{
 		return lBeitrGrp != 0 && lPGS != 109 && lPGS != 110;
 	}
@@ -269,7 +269,7 @@ internal partial class Module1
 	/// and 110 (marginal employment), whose contributions go to the central minijob office.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dym(int lPGS, int lBeitrGrp)
+	internal static bool IsAVKasseNeeded(int lPGS, int lBeitrGrp)
 	{
 		return lBeitrGrp != 0 && lPGS != 109 && lPGS != 110;
 	}
@@ -279,7 +279,7 @@ internal partial class Module1
 	/// and 110 (marginal employment), whose contributions go to the central minijob office.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dyn(int lPGS, int lBeitrGrp)
+	internal static bool IsRVKasseNeeded(int lPGS, int lBeitrGrp)
 	{
 		return lBeitrGrp != 0 && lPGS != 109 && lPGS != 110;
 	}
@@ -289,7 +289,7 @@ internal partial class Module1
 	/// and 110 (marginal employment), whose contributions go to the central minijob office.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dyo(int lPGS, int lBeitrGrp)
+	internal static bool IsKVKasseNeeded(int lPGS, int lBeitrGrp)
 	{
 		return lBeitrGrp != 0 && lPGS != 109 && lPGS != 110;
 	}
@@ -1183,19 +1183,19 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool crv(int lPersGruppe, short sBeitrGrpKV, short sBeitrGrpRV, short sBeitrGrpAV, short sBeitrGrpPV, int lKasseKV, int lKasseRV, int lKasseAV, int lKassePV)
 	{
-		if (lKasseKV == 0 && dyo(lPersGruppe, sBeitrGrpKV))
+		if (lKasseKV == 0 && IsKVKasseNeeded(lPersGruppe, sBeitrGrpKV))
 		{
 			return false;
 		}
-		if (lKasseRV == 0 && dyn(lPersGruppe, sBeitrGrpRV))
+		if (lKasseRV == 0 && IsRVKasseNeeded(lPersGruppe, sBeitrGrpRV))
 		{
 			return false;
 		}
-		if (lKasseAV == 0 && dym(lPersGruppe, sBeitrGrpAV))
+		if (lKasseAV == 0 && IsAVKasseNeeded(lPersGruppe, sBeitrGrpAV))
 		{
 			return false;
 		}
-		if (lKassePV == 0 && dyl(lPersGruppe, sBeitrGrpPV))
+		if (lKassePV == 0 && IsPVKasseNeeded(lPersGruppe, sBeitrGrpPV))
 		{
 			return false;
 		}
@@ -2839,19 +2839,19 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dbz()
+	internal static bool IsKommServerActive()
 	{
 		return true;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dda()
+	internal static bool IsEuBPFlagSet()
 	{
-		return dcz() > 0;
+		return GetEmployeeCountForSplit() > 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool ddo()
+	internal static bool IsMeldung92Active()
 	{
 		return true;
 	}

@@ -15,7 +15,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsElenaVersandPerHttpAktiv()
     {
-        var result = Module1.dcb();
+        var result = Module1.IsElenaVersandPerHttpAktiv();
         return result;
     }
 
@@ -24,7 +24,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsGKVVersandPerHttpAktiv()
     {
-        var result = Module1.dcc();
+        var result = Module1.IsGKVVersandPerHttpAktiv();
         return result;
     }
 
@@ -33,7 +33,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsBNAVersandPerHttpAktiv()
     {
-        var result = Module1.dco();
+        var result = Module1.IsBNAVersandPerHttpAktiv();
         return result;
     }
 
@@ -42,7 +42,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsRegKeyDakotaTestSet()
     {
-        var result = Module1.dbr();
+        var result = Module1.IsRegKeyDakotaTestSet();
         return result;
     }
 
@@ -51,7 +51,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsRegKeyKommServerTestSet()
     {
-        var result = Module1.dbt();
+        var result = Module1.IsRegKeyKommServerTestSet();
         return result;
     }
 
@@ -60,7 +60,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsEvptMode()
     {
-        var result = Module1.dbs();
+        var result = Module1.IsEvptMode();
         return result;
     }
 
@@ -69,7 +69,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsRegKeyKommServerOhneAbholenSet()
     {
-        var result = Module1.dbu();
+        var result = Module1.IsRegKeyKommServerOhneAbholenSet();
         return result;
     }
 
@@ -78,7 +78,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsRegKeyKommServerOhneEntschluesselungSet()
     {
-        var result = Module1.dbv();
+        var result = Module1.IsRegKeyKommServerOhneEntschluesselungSet();
         return result;
     }
 
@@ -87,7 +87,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool KommServerTest_412N()
     {
-        var result = Module1.dbw();
+        var result = Module1.KommServerTest_412N();
         return result;
     }
 
@@ -96,7 +96,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsKommServerPseudoAus()
     {
-        var result = Module1.dbx();
+        var result = Module1.IsKommServerPseudoAus();
         return result;
     }
 
@@ -106,7 +106,7 @@ public unsafe class GlobalFlagsWrapper
     /// </summary>
     public static unsafe KommServerQuittierungsMode GetRegKeyKommServerQuittierungsMode()
     {
-        var result = (KommServerQuittierungsMode)Module1.dby();
+        var result = (KommServerQuittierungsMode)Module1.GetRegKeyKommServerQuittierungsMode();
         return result;
     }
 
@@ -115,7 +115,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsKommServerActive()
     {
-        var result = Module1.dbz();
+        var result = Module1.IsKommServerActive();
         return result;
     }
 
@@ -124,7 +124,7 @@ public unsafe class GlobalFlagsWrapper
     /// </summary>
     public static unsafe int GetRegKeyDUEMaxJahr()
     {
-        var result = Module1.dca();
+        var result = Module1.GetRegKeyDUEMaxJahr();
         return result;
     }
 
@@ -133,7 +133,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsErfolgreicherVersandOhneDakotaAktiv()
     {
-        var result = Module1.dcd();
+        var result = Module1.IsErfolgreicherVersandOhneDakotaAktiv();
         return result;
     }
 
@@ -142,7 +142,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsKomServerHttpVersandOhneAnnahmebestaetigungLoeschenAktiv()
     {
-        var result = Module1.dce();
+        var result = Module1.IsKomServerHttpVersandOhneAnnahmebestaetigungLoeschenAktiv();
         return result;
     }
 
@@ -151,7 +151,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsKommServerOhneAutoVerschiebenAktiv()
     {
-        var result = Module1.dcf();
+        var result = Module1.IsKommServerOhneAutoVerschiebenAktiv();
         return result;
     }
 
@@ -160,7 +160,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsOhneKernpruefungAktiv()
     {
-        var result = Module1.dcg();
+        var result = Module1.IsOhneKernpruefungAktiv();
         return result;
     }
 
@@ -169,7 +169,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsOhneCheckForTooOldSendingAktiv()
     {
-        var result = Module1.dch();
+        var result = Module1.IsOhneCheckForTooOldSendingAktiv();
         return result;
     }
 
@@ -178,7 +178,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsSepaAktiv()
     {
-        var result = Module1.dci();
+        var result = Module1.IsSepaAktiv();
         return result;
     }
 
@@ -187,7 +187,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsSozialausgleichDisabled()
     {
-        var result = Module1.dcj();
+        var result = Module1.IsSozialausgleichDisabled();
         return result;
     }
 
@@ -196,7 +196,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool GetResetKKMeldungenFlag()
     {
-        var result = Module1.dck();
+        var result = Module1.GetResetKKMeldungenFlag();
         return result;
     }
 
@@ -205,7 +205,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool ParkKKMeldungenInRT()
     {
-        var result = Module1.dcl();
+        var result = Module1.ParkKKMeldungenInRT();
         return result;
     }
 
@@ -214,7 +214,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsSozialAusgleichPluginActive()
     {
-        var result = Module1.dcm();
+        var result = Module1.IsSozialAusgleichPluginActive();
         return result;
     }
 
@@ -223,7 +223,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsEnablePersQuickEdit()
     {
-        var result = Module1.dcn();
+        var result = Module1.IsEnablePersQuickEdit();
         return result;
     }
 
@@ -232,7 +232,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsRegOldSendingAssistantsSet()
     {
-        var result = Module1.dcp();
+        var result = Module1.IsRegOldSendingAssistantsSet();
         return result;
     }
 
@@ -241,7 +241,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsRegNewSendingAssistantSet()
     {
-        var result = Module1.dcq();
+        var result = Module1.IsRegNewSendingAssistantSet();
         return result;
     }
 
@@ -250,7 +250,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsBGEigenerBetriebAcceptable()
     {
-        var result = Module1.dcr();
+        var result = Module1.IsBGEigenerBetriebAcceptable();
         return result;
     }
 
@@ -259,7 +259,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsEelAktiv()
     {
-        var result = Module1.dcs();
+        var result = Module1.IsEelAktiv();
         return result;
     }
 
@@ -268,7 +268,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsDontSendKindKrankAktiv()
     {
-        var result = Module1.dct();
+        var result = Module1.IsDontSendKindKrankAktiv();
         return result;
     }
 
@@ -277,7 +277,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsUmlautConversionEnabled()
     {
-        var result = Module1.dcu();
+        var result = Module1.IsUmlautConversionEnabled();
         return result;
     }
 
@@ -286,7 +286,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsCheckBNFlagSet()
     {
-        var result = Module1.dcv();
+        var result = Module1.IsCheckBNFlagSet();
         return result;
     }
 
@@ -295,7 +295,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsIgnoreSystemDateErrorsSet()
     {
-        var result = Module1.dcw();
+        var result = Module1.IsIgnoreSystemDateErrorsSet();
         return result;
     }
 
@@ -304,7 +304,7 @@ public unsafe class GlobalFlagsWrapper
     /// </summary>
     public static unsafe int GetVorerkrankungRepeatTimeInDays()
     {
-        var result = Module1.dcx();
+        var result = Module1.GetVorerkrankungRepeatTimeInDays();
         return result;
     }
 
@@ -313,7 +313,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsManualTakeOverActive()
     {
-        var result = Module1.dcy();
+        var result = Module1.IsManualTakeOverActive();
         return result;
     }
 
@@ -322,7 +322,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsEuBPFlagSet()
     {
-        var result = Module1.dda();
+        var result = Module1.IsEuBPFlagSet();
         return result;
     }
 
@@ -331,7 +331,7 @@ public unsafe class GlobalFlagsWrapper
     /// </summary>
     public static unsafe int GetEmployeeCountForSplit()
     {
-        var result = Module1.dcz();
+        var result = Module1.GetEmployeeCountForSplit();
         return result;
     }
 
@@ -340,7 +340,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsEuBPDetailReportEnabled()
     {
-        var result = Module1.ddb();
+        var result = Module1.IsEuBPDetailReportEnabled();
         return result;
     }
 
@@ -349,7 +349,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsEuBPOhneKernpruefungActive()
     {
-        var result = Module1.ddc();
+        var result = Module1.IsEuBPOhneKernpruefungActive();
         return result;
     }
 
@@ -358,7 +358,7 @@ public unsafe class GlobalFlagsWrapper
     /// </summary>
     public static unsafe int GetEelVersion()
     {
-        var result = Module1.ddd();
+        var result = Module1.GetEelVersion();
         return result;
     }
 
@@ -367,7 +367,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsEelUebergangsgeldActive()
     {
-        var result = Module1.dde();
+        var result = Module1.IsEelUebergangsgeldActive();
         return result;
     }
 
@@ -376,7 +376,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsEelAusgefallenesBruttoActive()
     {
-        var result = Module1.ddf();
+        var result = Module1.IsEelAusgefallenesBruttoActive();
         return result;
     }
 
@@ -385,7 +385,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsDlsActive()
     {
-        var result = Module1.ddg();
+        var result = Module1.IsDlsActive();
         return result;
     }
 
@@ -394,7 +394,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool UseDlsBatchLoad()
     {
-        var result = Module1.ddh();
+        var result = Module1.UseDlsBatchLoad();
         return result;
     }
 
@@ -403,7 +403,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsEuBpDssmProcessingActive()
     {
-        var result = Module1.ddj();
+        var result = Module1.IsEuBpDssmProcessingActive();
         return result;
     }
 
@@ -412,7 +412,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool DontInsertZusatzbeitragPlausi()
     {
-        var result = Module1.ddk();
+        var result = Module1.DontInsertZusatzbeitragPlausi();
         return result;
     }
 
@@ -421,7 +421,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsSilentPickupDisabled()
     {
-        var result = Module1.ddl();
+        var result = Module1.IsSilentPickupDisabled();
         return result;
     }
 
@@ -430,7 +430,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsLstbManualSelectionActive()
     {
-        var result = Module1.ddm();
+        var result = Module1.IsLstbManualSelectionActive();
         return result;
     }
 
@@ -439,7 +439,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsEuBpVersion320Active()
     {
-        var result = Module1.ddn();
+        var result = Module1.IsEuBpVersion320Active();
         return result;
     }
 
@@ -448,7 +448,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsMeldung92Active()
     {
-        var result = Module1.ddo();
+        var result = Module1.IsMeldung92Active();
         return result;
     }
 
@@ -457,7 +457,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsEelGrundlagenSonderfall()
     {
-        var result = Module1.ddp();
+        var result = Module1.IsEelGrundlagenSonderfall();
         return result;
     }
 
@@ -466,7 +466,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool SuppressOldSVDeclarationError()
     {
-        var result = Module1.ddq();
+        var result = Module1.SuppressOldSVDeclarationError();
         return result;
     }
 
@@ -475,7 +475,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsControlPropertiesStorageEnabled()
     {
-        var result = Module1.ddr();
+        var result = Module1.IsControlPropertiesStorageEnabled();
         return result;
     }
 
@@ -484,7 +484,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsLstbVersion201601Active()
     {
-        var result = Module1.dds();
+        var result = Module1.IsLstbVersion201601Active();
         return result;
     }
 
@@ -501,7 +501,7 @@ public unsafe class GlobalFlagsWrapper
             bool defaultValue
     )
     {
-        var result = Module1.ddt(defaultValue);
+        var result = Module1.AskForSkipMaPlausiCheck(defaultValue);
         return result;
     }
 
@@ -510,7 +510,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsAagInboxAktiv()
     {
-        var result = Module1.ddx();
+        var result = Module1.IsAagInboxAktiv();
         return result;
     }
 
@@ -521,7 +521,7 @@ public unsafe class GlobalFlagsWrapper
     public static unsafe LstaValidierungsModus LstaValidierungsModus()
     {
         // Unchecked cast: undefined native values become unnamed enum values.
-        var result = (LstaValidierungsModus)Module1.ddu();
+        var result = (LstaValidierungsModus)Module1.LstaValidierungsModus();
         return result;
     }
 
@@ -530,7 +530,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool DevOnlyIsDakotaActiveInNewComServer()
     {
-        var result = Module1.ddy();
+        var result = Module1.DevOnlyIsDakotaActiveInNewComServer();
         return result;
     }
 
@@ -539,7 +539,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsSv23cCollectionInactiveStd()
     {
-        var result = Module1.ddz();
+        var result = Module1.IsSv23cCollectionInactiveStd();
         return result;
     }
 
@@ -548,7 +548,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsUvAktiv()
     {
-        var result = Module1.dea();
+        var result = Module1.IsUvAktiv();
         return result;
     }
 
@@ -557,7 +557,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsAnforderungGesonderteMeldung57Active()
     {
-        var result = Module1.deb();
+        var result = Module1.IsAnforderungGesonderteMeldung57Active();
         return result;
     }
 
@@ -566,7 +566,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsSvNrAbfrageActive()
     {
-        var result = Module1.dec();
+        var result = Module1.IsSvNrAbfrageActive();
         return result;
     }
 
@@ -575,7 +575,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsDisableSvNrAbfrageKernpruefung()
     {
-        var result = Module1.ded();
+        var result = Module1.IsDisableSvNrAbfrageKernpruefung();
         return result;
     }
 
@@ -584,7 +584,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsOutValuesOptimizationEnabled()
     {
-        var result = Module1.def();
+        var result = Module1.IsOutValuesOptimizationEnabled();
         return result;
     }
 
@@ -593,7 +593,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsDisableAagKernpruefung()
     {
-        var result = Module1.deg();
+        var result = Module1.IsDisableAagKernpruefung();
         return result;
     }
 
@@ -602,7 +602,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsUv2017Active()
     {
-        var result = Module1.deh();
+        var result = Module1.IsUv2017Active();
         return result;
     }
 
@@ -611,7 +611,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsUvMembershipEndingEnabled()
     {
-        var result = Module1.dei();
+        var result = Module1.IsUvMembershipEndingEnabled();
         return result;
     }
 
@@ -620,7 +620,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsBgVerwaltungVorvorjahrEditierenActive()
     {
-        var result = Module1.dej();
+        var result = Module1.IsBgVerwaltungVorvorjahrEditierenActive();
         return result;
     }
 
@@ -629,7 +629,7 @@ public unsafe class GlobalFlagsWrapper
     /// </summary>
     public static unsafe int LohnnachweisCalculationMode()
     {
-        var result = Module1.dek();
+        var result = Module1.LohnnachweisCalculationMode();
         return result;
     }
 
@@ -638,7 +638,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsLstaRecorderActive()
     {
-        var result = Module1.dee();
+        var result = Module1.IsLstaRecorderActive();
         return result;
     }
 
@@ -647,7 +647,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsDBBMActive()
     {
-        var result = Module1.del();
+        var result = Module1.IsDBBMActive();
         return result;
     }
 
@@ -656,7 +656,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsDBBMKernpruefungActive()
     {
-        var result = Module1.dem();
+        var result = Module1.IsDBBMKernpruefungActive();
         return result;
     }
 
@@ -665,7 +665,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsDisableSvKernpruefung()
     {
-        var result = Module1.den();
+        var result = Module1.IsDisableSvKernpruefung();
         return result;
     }
 
@@ -674,7 +674,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsRetransmitSvActive()
     {
-        var result = Module1.deo();
+        var result = Module1.IsRetransmitSvActive();
         return result;
     }
 
@@ -683,7 +683,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsDateifolgenummerRefactoringActive()
     {
-        var result = Module1.dep();
+        var result = Module1.IsDateifolgenummerRefactoringActive();
         return result;
     }
 
@@ -695,7 +695,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool DisableRtdbMerge()
     {
-        var result = Module1.deq();
+        var result = Module1.DisableRtdbMerge();
         return result;
     }
 
@@ -704,7 +704,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool MergeRtdb()
     {
-        var result = Module1.der();
+        var result = Module1.MergeRtdb();
         return result;
     }
 
@@ -713,7 +713,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsBavTelemetry2018Active()
     {
-        var result = Module1.des();
+        var result = Module1.IsBavTelemetry2018Active();
         return result;
     }
 
@@ -722,7 +722,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsFeatureGenerationOfNewSending92Active()
     {
-        var result = Module1.det();
+        var result = Module1.IsFeatureGenerationOfNewSending92Active();
         return result;
     }
 
@@ -731,7 +731,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsRvbeaActive()
     {
-        var result = Module1.dev();
+        var result = Module1.IsRvbeaActive();
         return result;
     }
 
@@ -740,7 +740,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool DisableRvbeaKernpruefung()
     {
-        var result = Module1.dew();
+        var result = Module1.DisableRvbeaKernpruefung();
         return result;
     }
 
@@ -749,7 +749,7 @@ public unsafe class GlobalFlagsWrapper
     /// </summary>
     public static unsafe int GetRvbeaGml57ActivationYear()
     {
-        var result = Module1.dbo();
+        var result = Module1.GetRvbeaGml57ActivationYear();
         return result;
     }
 
@@ -764,7 +764,7 @@ public unsafe class GlobalFlagsWrapper
         )]
         get
         {
-            var result = Module1.dex();
+            var result = Module1.IsMeldecenterDisabled();
             return result;
         }
     }
@@ -776,7 +776,7 @@ public unsafe class GlobalFlagsWrapper
         )]
         get
         {
-            var result = Module1.dey();
+            var result = Module1.IsMeldecenterWerbungDisabled();
             return result;
         }
     }
@@ -788,7 +788,7 @@ public unsafe class GlobalFlagsWrapper
         )]
         get
         {
-            var result = Module1.dez();
+            var result = Module1.IsMeldecenterActivationCheckDisabled();
             return result;
         }
     }
@@ -800,7 +800,7 @@ public unsafe class GlobalFlagsWrapper
         )]
         get
         {
-            var result = Module1.dfa();
+            var result = Module1.IsMeldecenterEarlyBird();
             return result;
         }
     }
@@ -812,7 +812,7 @@ public unsafe class GlobalFlagsWrapper
         )]
         get
         {
-            var result = Module1.dfb();
+            var result = Module1.IsMeldecenterLocalKernpruefungActive();
             return result;
         }
     }
@@ -824,7 +824,7 @@ public unsafe class GlobalFlagsWrapper
         )]
         get
         {
-            var result = Module1.dfc();
+            var result = Module1.IsMeldecenterDebugOutputEnabled();
             return result;
         }
     }
@@ -836,7 +836,7 @@ public unsafe class GlobalFlagsWrapper
         )]
         get
         {
-            var result = Module1.dfd();
+            var result = Module1.IsMeldecenterErrorEnabled();
             return result;
         }
     }
@@ -848,7 +848,7 @@ public unsafe class GlobalFlagsWrapper
         )]
         get
         {
-            var result = Module1.dgm();
+            var result = Module1.IsMeldecenterStatusCheckEnabled();
             return result;
         }
     }
@@ -858,7 +858,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsA1BescheinigungActive()
     {
-        var result = Module1.dff();
+        var result = Module1.IsA1BescheinigungActive();
         return result;
     }
 
@@ -867,7 +867,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool DisableA1Kernpruefung()
     {
-        var result = Module1.dfg();
+        var result = Module1.DisableA1Kernpruefung();
         return result;
     }
 
@@ -876,7 +876,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsA1FormatJanuary2021Active()
     {
-        var result = Module1.dfh();
+        var result = Module1.IsA1FormatJanuary2021Active();
         return result;
     }
 
@@ -885,7 +885,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsEelManualCalculationHidden()
     {
-        var result = Module1.dfe();
+        var result = Module1.IsEelManualCalculationHidden();
         return result;
     }
 
@@ -894,7 +894,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsSVDeclarationVersioningActive()
     {
-        var result = Module1.dfi();
+        var result = Module1.IsSVDeclarationVersioningActive();
         return result;
     }
 
@@ -903,7 +903,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool DisableBeitragserhebungKernpruefung()
     {
-        var result = Module1.dfj();
+        var result = Module1.DisableBeitragserhebungKernpruefung();
         return result;
     }
 
@@ -912,7 +912,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool DisablePlausi409()
     {
-        var result = Module1.dfk();
+        var result = Module1.DisablePlausi409();
         return result;
     }
 
@@ -921,7 +921,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsKugLohnartenTelemetryActive()
     {
-        var result = Module1.dfm();
+        var result = Module1.IsKugLohnartenTelemetryActive();
         return result;
     }
 
@@ -930,7 +930,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsIfsgLohnartenTelemetryActive()
     {
-        var result = Module1.dfn();
+        var result = Module1.IsIfsgLohnartenTelemetryActive();
         return result;
     }
 
@@ -939,7 +939,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsDienstfahrzeugLohnartenTelemetryActive()
     {
-        var result = Module1.dfo();
+        var result = Module1.IsDienstfahrzeugLohnartenTelemetryActive();
         return result;
     }
 
@@ -948,7 +948,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsIfsgActive()
     {
-        var result = Module1.dfp();
+        var result = Module1.IsIfsgActive();
         return result;
     }
 
@@ -957,7 +957,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsIfsgVersion2Active()
     {
-        var result = Module1.dfq();
+        var result = Module1.IsIfsgVersion2Active();
         return result;
     }
 
@@ -966,7 +966,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool AdditionalIfsgAbsentTimesEnabled()
     {
-        var result = Module1.dfr();
+        var result = Module1.AdditionalIfsgAbsentTimesEnabled();
         return result;
     }
 
@@ -975,7 +975,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool DisableIfsgAbsentTimes()
     {
-        var result = Module1.dfs();
+        var result = Module1.DisableIfsgAbsentTimes();
         return result;
     }
 
@@ -984,7 +984,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsPendlerpauschale2021Active()
     {
-        var result = Module1.dft();
+        var result = Module1.IsPendlerpauschale2021Active();
         return result;
     }
 
@@ -993,7 +993,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsObligatorischeVersicherungsnummernUebernahmeAktiv()
     {
-        var result = Module1.dfu();
+        var result = Module1.IsObligatorischeVersicherungsnummernUebernahmeAktiv();
         return result;
     }
 
@@ -1002,7 +1002,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsBnComparisonActive()
     {
-        var result = Module1.dfv();
+        var result = Module1.IsBnComparisonActive();
         return result;
     }
 
@@ -1011,7 +1011,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsBnComparisonTelemetryActive()
     {
-        var result = Module1.dfw();
+        var result = Module1.IsBnComparisonTelemetryActive();
         return result;
     }
 
@@ -1020,7 +1020,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsDsmeVersion6Aktiv()
     {
-        var result = Module1.dfx();
+        var result = Module1.IsDsmeVersion6Aktiv();
         return result;
     }
 
@@ -1029,7 +1029,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsDakotaAllowed()
     {
-        var result = Module1.dfy();
+        var result = Module1.IsDakotaAllowed();
         return result;
     }
 
@@ -1038,7 +1038,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsTls12Aktiv()
     {
-        var result = Module1.dfz();
+        var result = Module1.IsTls12Aktiv();
         return result;
     }
 
@@ -1047,7 +1047,7 @@ public unsafe class GlobalFlagsWrapper
     /// </summary>
     public static unsafe int DaysToConsiderSendingsWithoutProtocol()
     {
-        var result = Module1.dga();
+        var result = Module1.DaysToConsiderSendingsWithoutProtocol();
         return result;
     }
 
@@ -1056,7 +1056,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsBnUserNotificationActive()
     {
-        var result = Module1.dgb();
+        var result = Module1.IsBnUserNotificationActive();
         return result;
     }
 
@@ -1065,7 +1065,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsTaxIdNumberCheckForced()
     {
-        var result = Module1.dgc();
+        var result = Module1.IsTaxIdNumberCheckForced();
         return result;
     }
 
@@ -1074,7 +1074,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsEelNachAustrittActive()
     {
-        var result = Module1.dgd();
+        var result = Module1.IsEelNachAustrittActive();
         return result;
     }
 
@@ -1083,7 +1083,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsEelKindKrankAusgefallenesBruttoAutomaticCalculationEnabled()
     {
-        var result = Module1.dge();
+        var result = Module1.IsEelKindKrankAusgefallenesBruttoAutomaticCalculationEnabled();
         return result;
     }
 
@@ -1092,7 +1092,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool AllowGleicheBetriebsnummerOstWest()
     {
-        var result = Module1.dgf();
+        var result = Module1.AllowGleicheBetriebsnummerOstWest();
         return result;
     }
 
@@ -1101,7 +1101,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool AllowGleicheBetriebsnummerAll()
     {
-        var result = Module1.dgg();
+        var result = Module1.AllowGleicheBetriebsnummerAll();
         return result;
     }
 
@@ -1110,7 +1110,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsRvbeaRegistrierungAktiv()
     {
-        var result = Module1.dgh();
+        var result = Module1.IsRvbeaRegistrierungAktiv();
         return result;
     }
 
@@ -1119,7 +1119,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsRvbeaRegistrierungV200Aktiv()
     {
-        var result = Module1.dgi();
+        var result = Module1.IsRvbeaRegistrierungV200Aktiv();
         return result;
     }
 
@@ -1128,7 +1128,7 @@ public unsafe class GlobalFlagsWrapper
     /// </summary>
     public static unsafe int UvBaKorrekturAktivJahr()
     {
-        var result = Module1.dgl();
+        var result = Module1.UvBaKorrekturAktivJahr();
         return result;
     }
 }

@@ -13,7 +13,7 @@ public unsafe class CCommonToolsWrapper
     )]
     public bool IsKVKasseNeeded(int lPGS, int lBeitrGrp)
     {
-        var result = Module1.dyo(lPGS, lBeitrGrp);
+        var result = Module1.IsKVKasseNeeded(lPGS, lBeitrGrp);
         return result;
     }
 
@@ -22,7 +22,7 @@ public unsafe class CCommonToolsWrapper
     )]
     public bool IsRVKasseNeeded(int lPGS, int lBeitrGrp)
     {
-        var result = Module1.dyn(lPGS, lBeitrGrp);
+        var result = Module1.IsRVKasseNeeded(lPGS, lBeitrGrp);
         return result;
     }
 
@@ -31,7 +31,7 @@ public unsafe class CCommonToolsWrapper
     )]
     public bool IsAVKasseNeeded(int lPGS, int lBeitrGrp)
     {
-        var result = Module1.dym(lPGS, lBeitrGrp);
+        var result = Module1.IsAVKasseNeeded(lPGS, lBeitrGrp);
         return result;
     }
 
@@ -40,7 +40,7 @@ public unsafe class CCommonToolsWrapper
     )]
     public bool IsPVKasseNeeded(int lPGS, int lBeitrGrp)
     {
-        var result = Module1.dyl(lPGS, lBeitrGrp);
+        var result = Module1.IsPVKasseNeeded(lPGS, lBeitrGrp);
         return result;
     }
 }

@@ -20,7 +20,7 @@ public unsafe class LgDateWrapper
     )]
     public static bool GetThreadedPlausiInaktiv()
     {
-        var result = Module1.dll();
+        var result = Module1.GetThreadedPlausiInaktiv();
         return result;
     }
 
@@ -29,7 +29,7 @@ public unsafe class LgDateWrapper
     /// </summary>
     public static int GetVortraegeSVDeclarationFixYear()
     {
-        var result = Module1.dne();
+        var result = Module1.GetVortraegeSVDeclarationFixYear();
         return result;
     }
 }
