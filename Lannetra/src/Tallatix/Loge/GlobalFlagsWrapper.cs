@@ -15,8 +15,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsElenaVersandPerHttpAktiv()
     {
-        var result = Module1.IsElenaVersandPerHttpAktiv();
-        return result;
+        return Module1.IsElenaVersandPerHttpAktiv();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -24,8 +23,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsGKVVersandPerHttpAktiv()
     {
-        var result = Module1.IsGKVVersandPerHttpAktiv();
-        return result;
+        return Module1.IsGKVVersandPerHttpAktiv();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -33,8 +31,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsBNAVersandPerHttpAktiv()
     {
-        var result = Module1.IsBNAVersandPerHttpAktiv();
-        return result;
+        return Module1.IsBNAVersandPerHttpAktiv();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -42,8 +39,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsRegKeyDakotaTestSet()
     {
-        var result = Module1.IsRegKeyDakotaTestSet();
-        return result;
+        return Module1.IsRegKeyDakotaTestSet();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -51,8 +47,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsRegKeyKommServerTestSet()
     {
-        var result = Module1.IsRegKeyKommServerTestSet();
-        return result;
+        return Module1.IsRegKeyKommServerTestSet();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -60,8 +55,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsEvptMode()
     {
-        var result = Module1.IsEvptMode();
-        return result;
+        return Module1.IsEvptMode();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -69,8 +63,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsRegKeyKommServerOhneAbholenSet()
     {
-        var result = Module1.IsRegKeyKommServerOhneAbholenSet();
-        return result;
+        return Module1.IsRegKeyKommServerOhneAbholenSet();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -78,8 +71,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsRegKeyKommServerOhneEntschluesselungSet()
     {
-        var result = Module1.IsRegKeyKommServerOhneEntschluesselungSet();
-        return result;
+        return Module1.IsRegKeyKommServerOhneEntschluesselungSet();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -87,8 +79,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool KommServerTest_412N()
     {
-        var result = Module1.KommServerTest_412N();
-        return result;
+        return Module1.KommServerTest_412N();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -96,8 +87,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsKommServerPseudoAus()
     {
-        var result = Module1.IsKommServerPseudoAus();
-        return result;
+        return Module1.IsKommServerPseudoAus();
     }
 
     /// <summary>
@@ -106,8 +96,7 @@ public unsafe class GlobalFlagsWrapper
     /// </summary>
     public static unsafe KommServerQuittierungsMode GetRegKeyKommServerQuittierungsMode()
     {
-        var result = (KommServerQuittierungsMode)Module1.GetRegKeyKommServerQuittierungsMode();
-        return result;
+        return (KommServerQuittierungsMode)Module1.GetRegKeyKommServerQuittierungsMode();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -115,8 +104,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsKommServerActive()
     {
-        var result = Module1.IsKommServerActive();
-        return result;
+        return Module1.IsKommServerActive();
     }
 
     /// <summary>
@@ -124,8 +112,7 @@ public unsafe class GlobalFlagsWrapper
     /// </summary>
     public static unsafe int GetRegKeyDUEMaxJahr()
     {
-        var result = Module1.GetRegKeyDUEMaxJahr();
-        return result;
+        return Module1.GetRegKeyDUEMaxJahr();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -133,8 +120,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsErfolgreicherVersandOhneDakotaAktiv()
     {
-        var result = Module1.IsErfolgreicherVersandOhneDakotaAktiv();
-        return result;
+        return Module1.IsErfolgreicherVersandOhneDakotaAktiv();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -142,8 +128,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsKomServerHttpVersandOhneAnnahmebestaetigungLoeschenAktiv()
     {
-        var result = Module1.IsKomServerHttpVersandOhneAnnahmebestaetigungLoeschenAktiv();
-        return result;
+        return Module1.IsKomServerHttpVersandOhneAnnahmebestaetigungLoeschenAktiv();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -151,8 +136,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsKommServerOhneAutoVerschiebenAktiv()
     {
-        var result = Module1.IsKommServerOhneAutoVerschiebenAktiv();
-        return result;
+        return Module1.IsKommServerOhneAutoVerschiebenAktiv();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -160,8 +144,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsOhneKernpruefungAktiv()
     {
-        var result = Module1.IsOhneKernpruefungAktiv();
-        return result;
+        return Module1.IsOhneKernpruefungAktiv();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -169,8 +152,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsOhneCheckForTooOldSendingAktiv()
     {
-        var result = Module1.IsOhneCheckForTooOldSendingAktiv();
-        return result;
+        return Module1.IsOhneCheckForTooOldSendingAktiv();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -178,8 +160,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsSepaAktiv()
     {
-        var result = Module1.IsSepaAktiv();
-        return result;
+        return Module1.IsSepaAktiv();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -187,8 +168,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsSozialausgleichDisabled()
     {
-        var result = Module1.IsSozialausgleichDisabled();
-        return result;
+        return Module1.IsSozialausgleichDisabled();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -196,8 +176,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool GetResetKKMeldungenFlag()
     {
-        var result = Module1.GetResetKKMeldungenFlag();
-        return result;
+        return Module1.GetResetKKMeldungenFlag();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -205,8 +184,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool ParkKKMeldungenInRT()
     {
-        var result = Module1.ParkKKMeldungenInRT();
-        return result;
+        return Module1.ParkKKMeldungenInRT();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -214,8 +192,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsSozialAusgleichPluginActive()
     {
-        var result = Module1.IsSozialAusgleichPluginActive();
-        return result;
+        return Module1.IsSozialAusgleichPluginActive();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -223,8 +200,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsEnablePersQuickEdit()
     {
-        var result = Module1.IsEnablePersQuickEdit();
-        return result;
+        return Module1.IsEnablePersQuickEdit();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -232,8 +208,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsRegOldSendingAssistantsSet()
     {
-        var result = Module1.IsRegOldSendingAssistantsSet();
-        return result;
+        return Module1.IsRegOldSendingAssistantsSet();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -241,8 +216,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsRegNewSendingAssistantSet()
     {
-        var result = Module1.IsRegNewSendingAssistantSet();
-        return result;
+        return Module1.IsRegNewSendingAssistantSet();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -250,8 +224,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsBGEigenerBetriebAcceptable()
     {
-        var result = Module1.IsBGEigenerBetriebAcceptable();
-        return result;
+        return Module1.IsBGEigenerBetriebAcceptable();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -259,8 +232,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsEelAktiv()
     {
-        var result = Module1.IsEelAktiv();
-        return result;
+        return Module1.IsEelAktiv();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -268,8 +240,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsDontSendKindKrankAktiv()
     {
-        var result = Module1.IsDontSendKindKrankAktiv();
-        return result;
+        return Module1.IsDontSendKindKrankAktiv();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -277,8 +248,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsUmlautConversionEnabled()
     {
-        var result = Module1.IsUmlautConversionEnabled();
-        return result;
+        return Module1.IsUmlautConversionEnabled();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -286,8 +256,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsCheckBNFlagSet()
     {
-        var result = Module1.IsCheckBNFlagSet();
-        return result;
+        return Module1.IsCheckBNFlagSet();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -295,8 +264,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsIgnoreSystemDateErrorsSet()
     {
-        var result = Module1.IsIgnoreSystemDateErrorsSet();
-        return result;
+        return Module1.IsIgnoreSystemDateErrorsSet();
     }
 
     /// <summary>
@@ -304,8 +272,7 @@ public unsafe class GlobalFlagsWrapper
     /// </summary>
     public static unsafe int GetVorerkrankungRepeatTimeInDays()
     {
-        var result = Module1.GetVorerkrankungRepeatTimeInDays();
-        return result;
+        return Module1.GetVorerkrankungRepeatTimeInDays();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -313,8 +280,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsManualTakeOverActive()
     {
-        var result = Module1.IsManualTakeOverActive();
-        return result;
+        return Module1.IsManualTakeOverActive();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -322,8 +288,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsEuBPFlagSet()
     {
-        var result = Module1.IsEuBPFlagSet();
-        return result;
+        return Module1.IsEuBPFlagSet();
     }
 
     /// <summary>
@@ -331,8 +296,7 @@ public unsafe class GlobalFlagsWrapper
     /// </summary>
     public static unsafe int GetEmployeeCountForSplit()
     {
-        var result = Module1.GetEmployeeCountForSplit();
-        return result;
+        return Module1.GetEmployeeCountForSplit();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -340,8 +304,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsEuBPDetailReportEnabled()
     {
-        var result = Module1.IsEuBPDetailReportEnabled();
-        return result;
+        return Module1.IsEuBPDetailReportEnabled();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -349,8 +312,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsEuBPOhneKernpruefungActive()
     {
-        var result = Module1.IsEuBPOhneKernpruefungActive();
-        return result;
+        return Module1.IsEuBPOhneKernpruefungActive();
     }
 
     /// <summary>
@@ -358,8 +320,7 @@ public unsafe class GlobalFlagsWrapper
     /// </summary>
     public static unsafe int GetEelVersion()
     {
-        var result = Module1.GetEelVersion();
-        return result;
+        return Module1.GetEelVersion();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -367,8 +328,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsEelUebergangsgeldActive()
     {
-        var result = Module1.IsEelUebergangsgeldActive();
-        return result;
+        return Module1.IsEelUebergangsgeldActive();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -376,8 +336,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsEelAusgefallenesBruttoActive()
     {
-        var result = Module1.IsEelAusgefallenesBruttoActive();
-        return result;
+        return Module1.IsEelAusgefallenesBruttoActive();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -385,8 +344,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsDlsActive()
     {
-        var result = Module1.IsDlsActive();
-        return result;
+        return Module1.IsDlsActive();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -394,8 +352,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool UseDlsBatchLoad()
     {
-        var result = Module1.UseDlsBatchLoad();
-        return result;
+        return Module1.UseDlsBatchLoad();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -403,8 +360,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsEuBpDssmProcessingActive()
     {
-        var result = Module1.IsEuBpDssmProcessingActive();
-        return result;
+        return Module1.IsEuBpDssmProcessingActive();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -412,8 +368,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool DontInsertZusatzbeitragPlausi()
     {
-        var result = Module1.DontInsertZusatzbeitragPlausi();
-        return result;
+        return Module1.DontInsertZusatzbeitragPlausi();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -421,8 +376,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsSilentPickupDisabled()
     {
-        var result = Module1.IsSilentPickupDisabled();
-        return result;
+        return Module1.IsSilentPickupDisabled();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -430,8 +384,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsLstbManualSelectionActive()
     {
-        var result = Module1.IsLstbManualSelectionActive();
-        return result;
+        return Module1.IsLstbManualSelectionActive();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -439,8 +392,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsEuBpVersion320Active()
     {
-        var result = Module1.IsEuBpVersion320Active();
-        return result;
+        return Module1.IsEuBpVersion320Active();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -448,8 +400,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsMeldung92Active()
     {
-        var result = Module1.IsMeldung92Active();
-        return result;
+        return Module1.IsMeldung92Active();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -457,8 +408,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsEelGrundlagenSonderfall()
     {
-        var result = Module1.IsEelGrundlagenSonderfall();
-        return result;
+        return Module1.IsEelGrundlagenSonderfall();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -466,8 +416,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool SuppressOldSVDeclarationError()
     {
-        var result = Module1.SuppressOldSVDeclarationError();
-        return result;
+        return Module1.SuppressOldSVDeclarationError();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -475,8 +424,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsControlPropertiesStorageEnabled()
     {
-        var result = Module1.IsControlPropertiesStorageEnabled();
-        return result;
+        return Module1.IsControlPropertiesStorageEnabled();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -484,8 +432,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsLstbVersion201601Active()
     {
-        var result = Module1.IsLstbVersion201601Active();
-        return result;
+        return Module1.IsLstbVersion201601Active();
     }
 
     /// <summary>
@@ -501,8 +448,7 @@ public unsafe class GlobalFlagsWrapper
             bool defaultValue
     )
     {
-        var result = Module1.AskForSkipMaPlausiCheck(defaultValue);
-        return result;
+        return Module1.AskForSkipMaPlausiCheck(defaultValue);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -510,8 +456,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsAagInboxAktiv()
     {
-        var result = Module1.IsAagInboxAktiv();
-        return result;
+        return Module1.IsAagInboxAktiv();
     }
 
     /// <summary>
@@ -521,8 +466,7 @@ public unsafe class GlobalFlagsWrapper
     public static unsafe LstaValidierungsModus LstaValidierungsModus()
     {
         // Unchecked cast: undefined native values become unnamed enum values.
-        var result = (LstaValidierungsModus)Module1.LstaValidierungsModus();
-        return result;
+        return (LstaValidierungsModus)Module1.LstaValidierungsModus();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -530,8 +474,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool DevOnlyIsDakotaActiveInNewComServer()
     {
-        var result = Module1.DevOnlyIsDakotaActiveInNewComServer();
-        return result;
+        return Module1.DevOnlyIsDakotaActiveInNewComServer();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -539,8 +482,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsSv23cCollectionInactiveStd()
     {
-        var result = Module1.IsSv23cCollectionInactiveStd();
-        return result;
+        return Module1.IsSv23cCollectionInactiveStd();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -548,8 +490,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsUvAktiv()
     {
-        var result = Module1.IsUvAktiv();
-        return result;
+        return Module1.IsUvAktiv();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -557,8 +498,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsAnforderungGesonderteMeldung57Active()
     {
-        var result = Module1.IsAnforderungGesonderteMeldung57Active();
-        return result;
+        return Module1.IsAnforderungGesonderteMeldung57Active();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -566,8 +506,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsSvNrAbfrageActive()
     {
-        var result = Module1.IsSvNrAbfrageActive();
-        return result;
+        return Module1.IsSvNrAbfrageActive();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -575,8 +514,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsDisableSvNrAbfrageKernpruefung()
     {
-        var result = Module1.IsDisableSvNrAbfrageKernpruefung();
-        return result;
+        return Module1.IsDisableSvNrAbfrageKernpruefung();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -584,8 +522,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsOutValuesOptimizationEnabled()
     {
-        var result = Module1.IsOutValuesOptimizationEnabled();
-        return result;
+        return Module1.IsOutValuesOptimizationEnabled();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -593,8 +530,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsDisableAagKernpruefung()
     {
-        var result = Module1.IsDisableAagKernpruefung();
-        return result;
+        return Module1.IsDisableAagKernpruefung();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -602,8 +538,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsUv2017Active()
     {
-        var result = Module1.IsUv2017Active();
-        return result;
+        return Module1.IsUv2017Active();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -611,8 +546,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsUvMembershipEndingEnabled()
     {
-        var result = Module1.IsUvMembershipEndingEnabled();
-        return result;
+        return Module1.IsUvMembershipEndingEnabled();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -620,8 +554,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsBgVerwaltungVorvorjahrEditierenActive()
     {
-        var result = Module1.IsBgVerwaltungVorvorjahrEditierenActive();
-        return result;
+        return Module1.IsBgVerwaltungVorvorjahrEditierenActive();
     }
 
     /// <summary>
@@ -629,8 +562,7 @@ public unsafe class GlobalFlagsWrapper
     /// </summary>
     public static unsafe int LohnnachweisCalculationMode()
     {
-        var result = Module1.LohnnachweisCalculationMode();
-        return result;
+        return Module1.LohnnachweisCalculationMode();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -638,8 +570,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsLstaRecorderActive()
     {
-        var result = Module1.IsLstaRecorderActive();
-        return result;
+        return Module1.IsLstaRecorderActive();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -647,8 +578,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsDBBMActive()
     {
-        var result = Module1.IsDBBMActive();
-        return result;
+        return Module1.IsDBBMActive();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -656,8 +586,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsDBBMKernpruefungActive()
     {
-        var result = Module1.IsDBBMKernpruefungActive();
-        return result;
+        return Module1.IsDBBMKernpruefungActive();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -665,8 +594,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsDisableSvKernpruefung()
     {
-        var result = Module1.IsDisableSvKernpruefung();
-        return result;
+        return Module1.IsDisableSvKernpruefung();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -674,8 +602,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsRetransmitSvActive()
     {
-        var result = Module1.IsRetransmitSvActive();
-        return result;
+        return Module1.IsRetransmitSvActive();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -683,8 +610,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsDateifolgenummerRefactoringActive()
     {
-        var result = Module1.IsDateifolgenummerRefactoringActive();
-        return result;
+        return Module1.IsDateifolgenummerRefactoringActive();
     }
 
     /// <summary>
@@ -695,8 +621,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool DisableRtdbMerge()
     {
-        var result = Module1.DisableRtdbMerge();
-        return result;
+        return Module1.DisableRtdbMerge();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -704,8 +629,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool MergeRtdb()
     {
-        var result = Module1.MergeRtdb();
-        return result;
+        return Module1.MergeRtdb();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -713,8 +637,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsBavTelemetry2018Active()
     {
-        var result = Module1.IsBavTelemetry2018Active();
-        return result;
+        return Module1.IsBavTelemetry2018Active();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -722,8 +645,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsFeatureGenerationOfNewSending92Active()
     {
-        var result = Module1.IsFeatureGenerationOfNewSending92Active();
-        return result;
+        return Module1.IsFeatureGenerationOfNewSending92Active();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -731,8 +653,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsRvbeaActive()
     {
-        var result = Module1.IsRvbeaActive();
-        return result;
+        return Module1.IsRvbeaActive();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -740,8 +661,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool DisableRvbeaKernpruefung()
     {
-        var result = Module1.DisableRvbeaKernpruefung();
-        return result;
+        return Module1.DisableRvbeaKernpruefung();
     }
 
     /// <summary>
@@ -749,8 +669,7 @@ public unsafe class GlobalFlagsWrapper
     /// </summary>
     public static unsafe int GetRvbeaGml57ActivationYear()
     {
-        var result = Module1.GetRvbeaGml57ActivationYear();
-        return result;
+        return Module1.GetRvbeaGml57ActivationYear();
     }
 
     /// <summary>
@@ -764,8 +683,7 @@ public unsafe class GlobalFlagsWrapper
         )]
         get
         {
-            var result = Module1.IsMeldecenterDisabled();
-            return result;
+            return Module1.IsMeldecenterDisabled();
         }
     }
 
@@ -776,8 +694,7 @@ public unsafe class GlobalFlagsWrapper
         )]
         get
         {
-            var result = Module1.IsMeldecenterWerbungDisabled();
-            return result;
+            return Module1.IsMeldecenterWerbungDisabled();
         }
     }
 
@@ -788,8 +705,7 @@ public unsafe class GlobalFlagsWrapper
         )]
         get
         {
-            var result = Module1.IsMeldecenterActivationCheckDisabled();
-            return result;
+            return Module1.IsMeldecenterActivationCheckDisabled();
         }
     }
 
@@ -800,8 +716,7 @@ public unsafe class GlobalFlagsWrapper
         )]
         get
         {
-            var result = Module1.IsMeldecenterEarlyBird();
-            return result;
+            return Module1.IsMeldecenterEarlyBird();
         }
     }
 
@@ -812,8 +727,7 @@ public unsafe class GlobalFlagsWrapper
         )]
         get
         {
-            var result = Module1.IsMeldecenterLocalKernpruefungActive();
-            return result;
+            return Module1.IsMeldecenterLocalKernpruefungActive();
         }
     }
 
@@ -824,8 +738,7 @@ public unsafe class GlobalFlagsWrapper
         )]
         get
         {
-            var result = Module1.IsMeldecenterDebugOutputEnabled();
-            return result;
+            return Module1.IsMeldecenterDebugOutputEnabled();
         }
     }
 
@@ -836,8 +749,7 @@ public unsafe class GlobalFlagsWrapper
         )]
         get
         {
-            var result = Module1.IsMeldecenterErrorEnabled();
-            return result;
+            return Module1.IsMeldecenterErrorEnabled();
         }
     }
 
@@ -848,8 +760,7 @@ public unsafe class GlobalFlagsWrapper
         )]
         get
         {
-            var result = Module1.IsMeldecenterStatusCheckEnabled();
-            return result;
+            return Module1.IsMeldecenterStatusCheckEnabled();
         }
     }
 
@@ -858,8 +769,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsA1BescheinigungActive()
     {
-        var result = Module1.IsA1BescheinigungActive();
-        return result;
+        return Module1.IsA1BescheinigungActive();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -867,8 +777,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool DisableA1Kernpruefung()
     {
-        var result = Module1.DisableA1Kernpruefung();
-        return result;
+        return Module1.DisableA1Kernpruefung();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -876,8 +785,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsA1FormatJanuary2021Active()
     {
-        var result = Module1.IsA1FormatJanuary2021Active();
-        return result;
+        return Module1.IsA1FormatJanuary2021Active();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -885,8 +793,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsEelManualCalculationHidden()
     {
-        var result = Module1.IsEelManualCalculationHidden();
-        return result;
+        return Module1.IsEelManualCalculationHidden();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -894,8 +801,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsSVDeclarationVersioningActive()
     {
-        var result = Module1.IsSVDeclarationVersioningActive();
-        return result;
+        return Module1.IsSVDeclarationVersioningActive();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -903,8 +809,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool DisableBeitragserhebungKernpruefung()
     {
-        var result = Module1.DisableBeitragserhebungKernpruefung();
-        return result;
+        return Module1.DisableBeitragserhebungKernpruefung();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -912,8 +817,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool DisablePlausi409()
     {
-        var result = Module1.DisablePlausi409();
-        return result;
+        return Module1.DisablePlausi409();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -921,8 +825,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsKugLohnartenTelemetryActive()
     {
-        var result = Module1.IsKugLohnartenTelemetryActive();
-        return result;
+        return Module1.IsKugLohnartenTelemetryActive();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -930,8 +833,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsIfsgLohnartenTelemetryActive()
     {
-        var result = Module1.IsIfsgLohnartenTelemetryActive();
-        return result;
+        return Module1.IsIfsgLohnartenTelemetryActive();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -939,8 +841,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsDienstfahrzeugLohnartenTelemetryActive()
     {
-        var result = Module1.IsDienstfahrzeugLohnartenTelemetryActive();
-        return result;
+        return Module1.IsDienstfahrzeugLohnartenTelemetryActive();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -948,8 +849,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsIfsgActive()
     {
-        var result = Module1.IsIfsgActive();
-        return result;
+        return Module1.IsIfsgActive();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -957,8 +857,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsIfsgVersion2Active()
     {
-        var result = Module1.IsIfsgVersion2Active();
-        return result;
+        return Module1.IsIfsgVersion2Active();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -966,8 +865,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool AdditionalIfsgAbsentTimesEnabled()
     {
-        var result = Module1.AdditionalIfsgAbsentTimesEnabled();
-        return result;
+        return Module1.AdditionalIfsgAbsentTimesEnabled();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -975,8 +873,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool DisableIfsgAbsentTimes()
     {
-        var result = Module1.DisableIfsgAbsentTimes();
-        return result;
+        return Module1.DisableIfsgAbsentTimes();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -984,8 +881,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsPendlerpauschale2021Active()
     {
-        var result = Module1.IsPendlerpauschale2021Active();
-        return result;
+        return Module1.IsPendlerpauschale2021Active();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -993,8 +889,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsObligatorischeVersicherungsnummernUebernahmeAktiv()
     {
-        var result = Module1.IsObligatorischeVersicherungsnummernUebernahmeAktiv();
-        return result;
+        return Module1.IsObligatorischeVersicherungsnummernUebernahmeAktiv();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -1002,8 +897,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsBnComparisonActive()
     {
-        var result = Module1.IsBnComparisonActive();
-        return result;
+        return Module1.IsBnComparisonActive();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -1011,8 +905,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsBnComparisonTelemetryActive()
     {
-        var result = Module1.IsBnComparisonTelemetryActive();
-        return result;
+        return Module1.IsBnComparisonTelemetryActive();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -1020,8 +913,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsDsmeVersion6Aktiv()
     {
-        var result = Module1.IsDsmeVersion6Aktiv();
-        return result;
+        return Module1.IsDsmeVersion6Aktiv();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -1029,8 +921,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsDakotaAllowed()
     {
-        var result = Module1.IsDakotaAllowed();
-        return result;
+        return Module1.IsDakotaAllowed();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -1038,8 +929,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsTls12Aktiv()
     {
-        var result = Module1.IsTls12Aktiv();
-        return result;
+        return Module1.IsTls12Aktiv();
     }
 
     /// <summary>
@@ -1047,8 +937,7 @@ public unsafe class GlobalFlagsWrapper
     /// </summary>
     public static unsafe int DaysToConsiderSendingsWithoutProtocol()
     {
-        var result = Module1.DaysToConsiderSendingsWithoutProtocol();
-        return result;
+        return Module1.DaysToConsiderSendingsWithoutProtocol();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -1056,8 +945,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsBnUserNotificationActive()
     {
-        var result = Module1.IsBnUserNotificationActive();
-        return result;
+        return Module1.IsBnUserNotificationActive();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -1065,8 +953,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsTaxIdNumberCheckForced()
     {
-        var result = Module1.IsTaxIdNumberCheckForced();
-        return result;
+        return Module1.IsTaxIdNumberCheckForced();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -1074,8 +961,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsEelNachAustrittActive()
     {
-        var result = Module1.IsEelNachAustrittActive();
-        return result;
+        return Module1.IsEelNachAustrittActive();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -1083,8 +969,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsEelKindKrankAusgefallenesBruttoAutomaticCalculationEnabled()
     {
-        var result = Module1.IsEelKindKrankAusgefallenesBruttoAutomaticCalculationEnabled();
-        return result;
+        return Module1.IsEelKindKrankAusgefallenesBruttoAutomaticCalculationEnabled();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -1092,8 +977,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool AllowGleicheBetriebsnummerOstWest()
     {
-        var result = Module1.AllowGleicheBetriebsnummerOstWest();
-        return result;
+        return Module1.AllowGleicheBetriebsnummerOstWest();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -1101,8 +985,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool AllowGleicheBetriebsnummerAll()
     {
-        var result = Module1.AllowGleicheBetriebsnummerAll();
-        return result;
+        return Module1.AllowGleicheBetriebsnummerAll();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -1110,8 +993,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsRvbeaRegistrierungAktiv()
     {
-        var result = Module1.IsRvbeaRegistrierungAktiv();
-        return result;
+        return Module1.IsRvbeaRegistrierungAktiv();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -1119,8 +1001,7 @@ public unsafe class GlobalFlagsWrapper
     )]
     public static unsafe bool IsRvbeaRegistrierungV200Aktiv()
     {
-        var result = Module1.IsRvbeaRegistrierungV200Aktiv();
-        return result;
+        return Module1.IsRvbeaRegistrierungV200Aktiv();
     }
 
     /// <summary>
@@ -1128,7 +1009,6 @@ public unsafe class GlobalFlagsWrapper
     /// </summary>
     public static unsafe int UvBaKorrekturAktivJahr()
     {
-        var result = Module1.UvBaKorrekturAktivJahr();
-        return result;
+        return Module1.UvBaKorrekturAktivJahr();
     }
 }

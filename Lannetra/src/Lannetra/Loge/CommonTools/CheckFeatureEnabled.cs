@@ -29,8 +29,7 @@ public partial class CheckFeatureEnabled
     public static unsafe bool ByContextHelpScaled(string name)
     {
         // The second argument is always false in this overload.
-        var result = ByContextHelpScaled(name, false);
-        return result;
+        return ByContextHelpScaled(name, false);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -38,7 +37,6 @@ public partial class CheckFeatureEnabled
     )]
     public static unsafe bool ByContextHelpTrigger(string name)
     {
-        var result = ByContextHelpScaled(name, true);
-        return result;
+        return ByContextHelpScaled(name, true);
     }
 }

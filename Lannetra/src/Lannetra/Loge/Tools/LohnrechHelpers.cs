@@ -9,7 +9,6 @@ public unsafe class LohnrechHelpers
     /// </summary>
     public static long Double2Cent(double euctBetrag)
     {
-        var result = (long)Module1.floor(euctBetrag * 100 + 0.5);
-        return result;
+        return (long)Module1.floor(euctBetrag * 100 + 0.5);
     }
 }

@@ -13,8 +13,7 @@ public unsafe class CCommonToolsWrapper
     )]
     public bool IsKVKasseNeeded(int lPGS, int lBeitrGrp)
     {
-        var result = Module1.IsKVKasseNeeded(lPGS, lBeitrGrp);
-        return result;
+        return Module1.IsKVKasseNeeded(lPGS, lBeitrGrp);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -22,8 +21,7 @@ public unsafe class CCommonToolsWrapper
     )]
     public bool IsRVKasseNeeded(int lPGS, int lBeitrGrp)
     {
-        var result = Module1.IsRVKasseNeeded(lPGS, lBeitrGrp);
-        return result;
+        return Module1.IsRVKasseNeeded(lPGS, lBeitrGrp);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -31,8 +29,7 @@ public unsafe class CCommonToolsWrapper
     )]
     public bool IsAVKasseNeeded(int lPGS, int lBeitrGrp)
     {
-        var result = Module1.IsAVKasseNeeded(lPGS, lBeitrGrp);
-        return result;
+        return Module1.IsAVKasseNeeded(lPGS, lBeitrGrp);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(
@@ -40,7 +37,6 @@ public unsafe class CCommonToolsWrapper
     )]
     public bool IsPVKasseNeeded(int lPGS, int lBeitrGrp)
     {
-        var result = Module1.IsPVKasseNeeded(lPGS, lBeitrGrp);
-        return result;
+        return Module1.IsPVKasseNeeded(lPGS, lBeitrGrp);
     }
 }

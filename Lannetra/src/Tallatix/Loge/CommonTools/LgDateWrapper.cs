@@ -20,8 +20,7 @@ public unsafe class LgDateWrapper
     )]
     public static bool GetThreadedPlausiInaktiv()
     {
-        var result = Module1.GetThreadedPlausiInaktiv();
-        return result;
+        return Module1.GetThreadedPlausiInaktiv();
     }
 
     /// <summary>
@@ -29,7 +28,6 @@ public unsafe class LgDateWrapper
     /// </summary>
     public static int GetVortraegeSVDeclarationFixYear()
     {
-        var result = Module1.GetVortraegeSVDeclarationFixYear();
-        return result;
+        return Module1.GetVortraegeSVDeclarationFixYear();
     }
 }
