@@ -1,4 +1,5 @@
-// Shows each Lannetra job's answers before and after registry values are set, then removes them.
+// Shows the answers of Lannetra's flags, fund rules, feature checks and rounding before and after
+// registry values are set, then removes them.
 using System;
 using Lannetra.Loge.CommonTools;
 using Lannetra.Loge.Tools;
