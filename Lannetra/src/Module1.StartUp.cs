@@ -13,13 +13,13 @@ internal partial class Module1
 	internal static Progress cpu;
 
 	[FixedAddressValueType]
-	internal static int cpw;
+	internal static int __domain_uninitialized;
 
 	[FixedAddressValueType]
 	internal static Progress cpx;
 
 	[FixedAddressValueType]
-	internal static int cqc;
+	internal static int __domain_initialized;
 
 	[FixedAddressValueType]
 	internal static Progress cqd;
@@ -37,10 +37,10 @@ internal partial class Module1
 	internal static unsafe delegate*<void>* __onexitend_app_domain;
 
 	[FixedAddressValueType]
-	internal unsafe static void* cqt;
+	internal unsafe static void* __lock_handle;
 
 	[FixedAddressValueType]
-	internal static int cqu;
+	internal static int __lock_ref_count;
 
 	[FixedAddressValueType]
 	internal static uint __exit_list_size_app_domain;
@@ -49,13 +49,13 @@ internal partial class Module1
 	internal unsafe static delegate*<void>* __onexitbegin_app_domain;
 
 	[FixedAddressValueType]
-	internal static bool cqa;
+	internal static bool __default_domain_initialized;
 
 	[FixedAddressValueType]
-	internal static bool cqe;
+	internal static bool __native_cexit_pending;
 
 	[FixedAddressValueType]
-	internal static bool cqh;
+	internal static bool __native_initialized;
 
 	[FixedAddressValueType]
 	internal static bool cpy;
@@ -64,19 +64,19 @@ internal partial class Module1
 	/// Counts the app domains that have loaded the module; the last unload runs the final shut-down.
 	/// </summary>
 	[FixedAddressValueType]
-	internal static int cqb;
+	internal static int __loaded_app_domain_count;
 
 	/// <summary>
 	/// The process exit list, stored encoded like the app domain's, with its size in entries.
 	/// </summary>
 	[FixedAddressValueType]
-	internal unsafe static delegate*<void>* cqr;
+	internal unsafe static delegate*<void>* __onexitbegin_m;
 
 	[FixedAddressValueType]
-	internal unsafe static delegate*<void>* cqv;
+	internal unsafe static delegate*<void>* __onexitend_m;
 
 	[FixedAddressValueType]
-	internal static uint cqs;
+	internal static uint __exit_list_size_m;
 
 	/// <summary>
 	/// No DllMain reason has been seen until the native start-up sets one.
@@ -86,13 +86,13 @@ internal partial class Module1
 	internal static __scrt_native_startup_state __scrt_current_native_startup_state;
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dvm()
+	internal static bool IsDefaultDomain()
 	{
 		return AppDomain.CurrentDomain.IsDefaultAppDomain();
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dvn()
+	internal static bool HasNativeDllMainRun()
 	{
 		return __scrt_native_dllmain_reason != uint.MaxValue;
 	}
@@ -101,61 +101,61 @@ internal partial class Module1
 	/// Start-up in the default domain: marks the per-process and the native parts initialized when
 	/// they still need it.
 	/// </summary>
-	internal static void dvq()
+	internal static void InitializeDefaultDomain()
 	{
-		if (dvo())
+		if (DefaultDomainNeedsInitialization())
 		{
-			cqa = dvm();
-			if (dvn() && __scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized)
+			__default_domain_initialized = IsDefaultDomain();
+			if (HasNativeDllMainRun() && __scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized)
 			{
 				__scrt_current_native_startup_state = __scrt_native_startup_state.initialized;
-				cqe = true;
-				cqh = true;
+				__native_cexit_pending = true;
+				__native_initialized = true;
 			}
 		}
 	}
 
-	internal unsafe static void dwe(LanguageSupport* _This)
+	internal unsafe static void InitializeDomain(LanguageSupport* _This)
 	{
-		dvz(_This);
-		dwd(_This);
+		InitializeDefaultAppDomain(_This);
+		RegisterDomainUnloadHandler(_This);
 	}
 
-	internal unsafe static void dwh()
+	internal unsafe static void UninitializeDefaultDomain()
 	{
-		dwg(null);
+		UninitializeDefaultDomainCallback(null);
 	}
 
-	internal unsafe static void dwt(object value)
+	internal unsafe static void AllocLockHandle(object value)
 	{
-		cqt = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
+		__lock_handle = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
 	}
 
-	internal unsafe static object dwu()
+	internal unsafe static object GetLockObject()
 	{
-		if (cqt != null)
+		if (__lock_handle != null)
 		{
-			return GCHandle.FromIntPtr(new IntPtr(cqt)).Target;
+			return GCHandle.FromIntPtr(new IntPtr(__lock_handle)).Target;
 		}
 		return null;
 	}
 
-	internal unsafe static void dwv()
+	internal unsafe static void FreeLockHandle()
 	{
-		if (cqt != null)
+		if (__lock_handle != null)
 		{
-			GCHandle.FromIntPtr(new IntPtr(cqt)).Free();
-			cqt = null;
+			GCHandle.FromIntPtr(new IntPtr(__lock_handle)).Free();
+			__lock_handle = null;
 		}
 	}
 
 	internal unsafe static void _exit_callback()
 	{
-		fixed (delegate*<void>** pBegin = &cqr, pEnd = &cqv)
+		fixed (delegate*<void>** pBegin = &__onexitbegin_m, pEnd = &__onexitend_m)
 		{
-			fixed (uint* pSize = &cqs)
+			fixed (uint* pSize = &__exit_list_size_m)
 			{
-				dxf(pBegin, pEnd, pSize);
+				RunExitList(pBegin, pEnd, pSize);
 			}
 		}
 	}
@@ -166,7 +166,7 @@ internal partial class Module1
 		{
 			fixed (uint* pSize = &__exit_list_size_app_domain)
 			{
-				dxf(pBegin, pEnd, pSize);
+				RunExitList(pBegin, pEnd, pSize);
 			}
 		}
 	}
@@ -174,7 +174,7 @@ internal partial class Module1
 	/// <summary>
 	/// Runs an exit list from its last entry to its first, then frees it.
 	/// </summary>
-	internal unsafe static void dxf(delegate*<void>** __ponexitbegin, delegate*<void>** __ponexitend, uint* __pexit_list_size)
+	internal unsafe static void RunExitList(delegate*<void>** __ponexitbegin, delegate*<void>** __ponexitend, uint* __pexit_list_size)
 	{
 		if (*__pexit_list_size == 0)
 		{

@@ -4253,28 +4253,28 @@ internal partial class Module1
 		duc(_This);
 	}
 
-	internal static void dvf(Exception innerException, Exception nestedException)
+	internal static void ThrowNestedModuleLoadException(Exception innerException, Exception nestedException)
 	{
 		throw new ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
 	}
 
-	internal static void dvg(string errorMessage)
+	internal static void ThrowModuleLoadException(string errorMessage)
 	{
 		throw new ModuleLoadException(errorMessage);
 	}
 
-	internal static void dvg(string errorMessage, Exception innerException)
+	internal static void ThrowModuleLoadException(string errorMessage, Exception innerException)
 	{
 		throw new ModuleLoadException(errorMessage, innerException);
 	}
 
-	internal static void dvh(EventHandler handler)
+	internal static void RegisterModuleUninitializer(EventHandler handler)
 	{
 		ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
 	}
 
 	[SecuritySafeCritical]
-	internal unsafe static Guid dvi(_GUID* guid)
+	internal unsafe static Guid ToManagedGuid(_GUID* guid)
 	{
 		return new Guid((uint)(*(int*)guid), *(ushort*)((nint)guid + 4), *(ushort*)((nint)guid + 6), *(byte*)((nint)guid + 8), *(byte*)((nint)guid + 9), *(byte*)((nint)guid + 10), *(byte*)((nint)guid + 11), *(byte*)((nint)guid + 12), *(byte*)((nint)guid + 13), *(byte*)((nint)guid + 14), *(byte*)((nint)guid + 15));
 	}
@@ -4286,7 +4286,7 @@ internal partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal unsafe static int dvl(void* cookie)
+	internal unsafe static int DoNothing(void* cookie)
 	{
 		GC.KeepAlive(int.MaxValue);
 		return 0;
@@ -4294,9 +4294,9 @@ internal partial class Module1
 
 	[SecuritySafeCritical]
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dvo()
+	internal static bool DefaultDomainNeedsInitialization()
 	{
-		return (dvm() && !cqa) || (dvn() && !cqh && __scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized);
+		return (IsDefaultDomain() && !__default_domain_initialized) || (HasNativeDllMainRun() && !__native_initialized && __scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -4307,12 +4307,12 @@ internal partial class Module1
 
 	internal static void dvr()
 	{
-		cqc = 0;
+		__domain_initialized = 0;
 	}
 
 	internal static void dvs()
 	{
-		cpw = 0;
+		__domain_uninitialized = 0;
 	}
 
 	internal static void dvt()
@@ -4341,55 +4341,55 @@ internal partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal unsafe static void dvz(LanguageSupport* _This)
+	internal unsafe static void InitializeDefaultAppDomain(LanguageSupport* _This)
 	{
-		dwo((vw*)_This, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-		dvq();
+		SetGCRootString((StringGCRoot*)_This, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+		InitializeDefaultDomain();
 	}
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal unsafe static void dwd(LanguageSupport* _This)
+	internal unsafe static void RegisterDomainUnloadHandler(LanguageSupport* _This)
 	{
-		dwo((vw*)_This, "The C++ module failed to load during registration for the unload events.\n");
-		dvh(new EventHandler(dwi));
+		SetGCRootString((StringGCRoot*)_This, "The C++ module failed to load during registration for the unload events.\n");
+		RegisterModuleUninitializer(new EventHandler(OnDomainUnload));
 	}
 
 	[SecurityCritical]
-	internal static void dwf()
+	internal static void UninitializeAppDomain()
 	{
 		_app_exit_callback();
 	}
 
 	[SecurityCritical]
-	internal unsafe static int dwg(void* cookie)
+	internal unsafe static int UninitializeDefaultDomainCallback(void* cookie)
 	{
 		_exit_callback();
-		cqa = false;
-		if (cqe)
+		__default_domain_initialized = false;
+		if (__native_cexit_pending)
 		{
 			_cexit();
 			__scrt_current_native_startup_state = __scrt_native_startup_state.uninitialized;
-			cqe = false;
+			__native_cexit_pending = false;
 		}
-		cqh = false;
+		__native_initialized = false;
 		return 0;
 	}
 
 	[PrePrepareMethod]
 	[SecurityCritical]
 	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
-	internal static void dwi(object sender, EventArgs e)
+	internal static void OnDomainUnload(object sender, EventArgs e)
 	{
-		// The exchange on cpw lets only the first unload event do the work, and only the last
-		// unload (cqb reaching 0) runs the final cleanup.
-		if (cqc != 0 && Interlocked.Exchange(ref cpw, 1) == 0)
+		// The exchange on __domain_uninitialized lets only the first unload event do the work, and
+		// only the last unload (__loaded_app_domain_count reaching 0) runs the final cleanup.
+		if (__domain_initialized != 0 && Interlocked.Exchange(ref __domain_uninitialized, 1) == 0)
 		{
-			bool bLastUnload = Interlocked.Decrement(ref cqb) == 0;
-			dwf();
+			bool bLastUnload = Interlocked.Decrement(ref __loaded_app_domain_count) == 0;
+			UninitializeAppDomain();
 			if (bLastUnload)
 			{
-				dwh();
+				UninitializeDefaultDomain();
 			}
 		}
 	}
@@ -4397,38 +4397,38 @@ internal partial class Module1
 	[SecurityCritical]
 	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
 	[DebuggerStepThrough]
-	internal unsafe static void dwj(LanguageSupport* _This, Exception innerException)
+	internal unsafe static void CleanupFailedLoad(LanguageSupport* _This, Exception innerException)
 	{
 		try
 		{
-			bool bLastUnload = Interlocked.Decrement(ref cqb) == 0;
-			dwf();
+			bool bLastUnload = Interlocked.Decrement(ref __loaded_app_domain_count) == 0;
+			UninitializeAppDomain();
 			if (bLastUnload)
 			{
-				dwh();
+				UninitializeDefaultDomain();
 			}
 		}
 		catch (Exception nestedException)
 		{
-			dvf(innerException, nestedException);
+			ThrowNestedModuleLoadException(innerException, nestedException);
 		}
 		catch
 		{
-			dvf(innerException, null);
+			ThrowNestedModuleLoadException(innerException, null);
 		}
 	}
 
 	[SecurityCritical]
 	internal unsafe static LanguageSupport* dwk(LanguageSupport* _This)
 	{
-		dwq((vw*)_This);
+		AllocGCRoot((StringGCRoot*)_This);
 		return _This;
 	}
 
 	[SecurityCritical]
 	internal unsafe static void dwl(LanguageSupport* _This)
 	{
-		dwp((vw*)_This);
+		FreeGCRoot((StringGCRoot*)_This);
 	}
 
 	/// <summary>
@@ -4438,44 +4438,44 @@ internal partial class Module1
 	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal unsafe static void dwm(LanguageSupport* _This)
+	internal unsafe static void InitializeLanguageSupport(LanguageSupport* _This)
 	{
 		bool bIncremented = false;
 		RuntimeHelpers.PrepareConstrainedRegions();
 		try
 		{
-			dwo((vw*)_This, "The C++ module failed to load.\n");
+			SetGCRootString((StringGCRoot*)_This, "The C++ module failed to load.\n");
 			RuntimeHelpers.PrepareConstrainedRegions();
 			try
 			{
 			}
 			finally
 			{
-				Interlocked.Increment(ref cqb);
+				Interlocked.Increment(ref __loaded_app_domain_count);
 				bIncremented = true;
 			}
-			dwe(_This);
+			InitializeDomain(_This);
 		}
 		catch (Exception ex)
 		{
 			if (bIncremented)
 			{
-				dwj(_This, ex);
+				CleanupFailedLoad(_This, ex);
 			}
-			dvg(dwn((vw*)_This), ex);
+			ThrowModuleLoadException(GetGCRootString((StringGCRoot*)_This), ex);
 		}
 		catch
 		{
 			if (bIncremented)
 			{
-				dwj(_This, null);
+				CleanupFailedLoad(_This, null);
 			}
-			dvg(dwn((vw*)_This), null);
+			ThrowModuleLoadException(GetGCRootString((StringGCRoot*)_This), null);
 		}
 	}
 
 	[SecuritySafeCritical]
-	internal unsafe static string dwn(vw* _This)
+	internal unsafe static string GetGCRootString(StringGCRoot* _This)
 	{
 		GCHandle handle = (GCHandle)new IntPtr(*(int*)_This);
 		return (string)handle.Target;
@@ -4483,7 +4483,7 @@ internal partial class Module1
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal unsafe static vw* dwo(vw* _This, string t)
+	internal unsafe static StringGCRoot* SetGCRootString(StringGCRoot* _This, string t)
 	{
 		GCHandle handle = (GCHandle)new IntPtr(*(int*)_This);
 		handle.Target = t;
@@ -4492,7 +4492,7 @@ internal partial class Module1
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal unsafe static void dwp(vw* _This)
+	internal unsafe static void FreeGCRoot(StringGCRoot* _This)
 	{
 		GCHandle handle = (GCHandle)new IntPtr(*(int*)_This);
 		handle.Free();
@@ -4501,7 +4501,7 @@ internal partial class Module1
 
 	[DebuggerStepThrough]
 	[SecuritySafeCritical]
-	internal unsafe static vw* dwq(vw* _This)
+	internal unsafe static StringGCRoot* AllocGCRoot(StringGCRoot* _This)
 	{
 		IntPtr handle = (IntPtr)GCHandle.Alloc(null);
 		*(int*)_This = handle.ToInt32();
@@ -4510,81 +4510,81 @@ internal partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal unsafe static ValueType dwr()
+	internal unsafe static ValueType GetLockHandle()
 	{
-		if (cqt != null)
+		if (__lock_handle != null)
 		{
-			return GCHandle.FromIntPtr(new IntPtr(cqt));
+			return GCHandle.FromIntPtr(new IntPtr(__lock_handle));
 		}
 		return null;
 	}
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal unsafe static void dws(object value)
+	internal unsafe static void SetLockObject(object value)
 	{
-		cqt = null;
-		dwt(value);
+		__lock_handle = null;
+		AllocLockHandle(value);
 	}
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dww()
+	internal static bool LockExists()
 	{
-		return dwu() != null;
+		return GetLockObject() != null;
 	}
 
 	/// <summary>
-	/// This is a counted reference. The lock object is created on the first call, and dwy releases
-	/// it when the count returns to 0.
+	/// This is a counted reference. The lock object is created on the first call, and ReleaseLockRef
+	/// releases it when the count returns to 0.
 	/// </summary>
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static void dwx()
+	internal static void AddLockRef()
 	{
-		if (!dww())
+		if (!LockExists())
 		{
-			dws(new object());
-			cqu = 0;
+			SetLockObject(new object());
+			__lock_ref_count = 0;
 		}
-		cqu++;
+		__lock_ref_count++;
 	}
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static void dwy()
+	internal static void ReleaseLockRef()
 	{
-		cqu--;
-		if (cqu == 0)
+		__lock_ref_count--;
+		if (__lock_ref_count == 0)
 		{
-			dwv();
+			FreeLockHandle();
 		}
 	}
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static void dwz()
+	internal static void EnterLock()
 	{
-		Monitor.Enter(dwu());
+		Monitor.Enter(GetLockObject());
 	}
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static void dxa()
+	internal static void ExitLock()
 	{
-		Monitor.Exit(dwu());
+		Monitor.Exit(GetLockObject());
 	}
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dxb()
+	internal static bool EnterGlobalLock()
 	{
 		bool result = false;
-		if (dww())
+		if (LockExists())
 		{
-			dwz();
+			EnterLock();
 			result = true;
 		}
 		return result;
@@ -4593,12 +4593,12 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	[SecurityCritical]
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dxc()
+	internal static bool ExitGlobalLock()
 	{
 		bool result = false;
-		if (dww())
+		if (LockExists())
 		{
-			dxa();
+			ExitLock();
 			result = true;
 		}
 		return result;
@@ -4607,17 +4607,17 @@ internal partial class Module1
 	[SecurityCritical]
 	[DebuggerStepThrough]
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool dxd()
+	internal static bool AllocGlobalLock()
 	{
-		dwx();
-		return dww();
+		AddLockRef();
+		return LockExists();
 	}
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static void dxe()
+	internal static void DeallocGlobalLock()
 	{
-		dwy();
+		ReleaseLockRef();
 	}
 
 	/// <summary>
@@ -4635,7 +4635,7 @@ internal partial class Module1
 		{
 			return -1;
 		}
-		if (dxb() == bLocked)
+		if (EnterGlobalLock() == bLocked)
 		{
 			try
 			{
@@ -4678,7 +4678,7 @@ internal partial class Module1
 			}
 			finally
 			{
-				dxc();
+				ExitGlobalLock();
 			}
 			if (pAdded != null)
 			{
@@ -4694,13 +4694,13 @@ internal partial class Module1
 	{
 		bool bLocked = true;
 		int result = 0;
-		if (dxd() == bLocked)
+		if (AllocGlobalLock() == bLocked)
 		{
 			// The initial list holds 32 entries of 4 bytes, 128 bytes in all.
 			IntPtr pList = Marshal.AllocHGlobal(128);
-			cqr = (delegate*<void>*)EncodePointer(pList.ToPointer());
-			cqv = cqr;
-			cqs = 32u;
+			__onexitbegin_m = (delegate*<void>*)EncodePointer(pList.ToPointer());
+			__onexitend_m = __onexitbegin_m;
+			__exit_list_size_m = 32u;
 			result = 1;
 		}
 		return result;
@@ -4711,7 +4711,7 @@ internal partial class Module1
 	internal unsafe static int _initatexit_app_domain()
 	{
 		bool bLocked = true;
-		if (dxd() == bLocked)
+		if (AllocGlobalLock() == bLocked)
 		{
 			IntPtr pList = Marshal.AllocHGlobal(128);
 			__onexitbegin_app_domain = (delegate*<void>*)EncodePointer(pList.ToPointer());
@@ -4729,16 +4729,16 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal static ModuleHandle dxg()
+	internal static ModuleHandle GetThisModuleHandle()
 	{
 		return typeof(ThisModule).Module.ModuleHandle;
 	}
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal unsafe static delegate*<void*> dxh(delegate*<void*> methodToken)
+	internal unsafe static delegate*<void*> ResolveMethod(delegate*<void*> methodToken)
 	{
-		ModuleHandle moduleHandle = dxg();
+		ModuleHandle moduleHandle = GetThisModuleHandle();
 		RuntimeMethodHandle methodHandle = moduleHandle.ResolveMethodHandle((int)methodToken);
 		IntPtr pFunction = methodHandle.GetFunctionPointer();
 		return (delegate*<void*>)pFunction.ToPointer();

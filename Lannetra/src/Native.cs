@@ -75,7 +75,7 @@ internal struct la { }
 
 [StructLayout(LayoutKind.Sequential, Size = 4)]
 [NativeCppClass]
-internal struct vw { }
+internal struct StringGCRoot { }
 
 [StructLayout(LayoutKind.Sequential, Size = 16)]
 [NativeCppClass]
