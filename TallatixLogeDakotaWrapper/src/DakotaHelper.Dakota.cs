@@ -1,4 +1,4 @@
-// Zweiter Teil von DakotaHelper: Registry, Stamm.ini, Log und die Aufrufe an dakota.
+// DakotaHelper: Registry, Stamm.ini, Log und die Aufrufe an dakota.
 
 using System;
 using System.Collections.Generic;
